@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.Profiling;
 
 public class MemoryProfiling : MonoBehaviour
 {
@@ -30,6 +31,8 @@ public class MemoryProfiling : MonoBehaviour
 	
 	void Update ()
 	{
+		maxHeapSizeInMB = Profiler.GetMonoHeapSizeLong() / (1024 * 1024);
+		usedMemInMB = Profiler.GetMonoUsedSizeLong() / (1024 * 1024);
 	}
 	
 	void OnGUI(){
