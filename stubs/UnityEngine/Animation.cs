@@ -46,6 +46,7 @@ namespace UnityEngine
         readonly Dictionary<string, AnimationClip> clips = new Dictionary<string, AnimationClip>();
         AnimationClip playing;
         float time;
+        int playFrame;
 
         public bool isPlaying { get { return playing != null; } }
 
@@ -57,6 +58,7 @@ namespace UnityEngine
             if (!clips.TryGetValue(animation, out clip)) return false;
             playing = clip;
             time = 0f;
+            playFrame = Time.frameCount;
             Sample();
             return true;
         }
@@ -64,7 +66,7 @@ namespace UnityEngine
         void IEngineTick.Tick(float deltaTime)
         {
             if (playing == null || !enabled) return;
-            time += deltaTime;
+            if (Time.frameCount != playFrame) time += deltaTime;
             Sample();
             if (playing.wrapMode != WrapMode.Loop && playing.wrapMode != WrapMode.PingPong && playing.wrapMode != WrapMode.ClampForever && time >= playing.length) playing = null;
         }
