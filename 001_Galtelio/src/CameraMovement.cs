@@ -63,6 +63,8 @@ public class CameraMovement : MonoBehaviour {
 
     void GetBrowserTarget(ObjectSwitchObject product)
     {
+        // The browser's product has the world product's name.
+        browserTarget = browser.Find(product.name);
     }
 
 
