@@ -31,6 +31,7 @@ static class Program
         {
             new Basics(),
             new Settings(),
+            new Navigation(),
         };
         foreach (var part in parts) part.Build();
 
