@@ -1,0 +1,113 @@
+// PDF link actions: PDFActionHandlerHelper run on a small PDF that the tests write.
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using Paroxe.PdfRenderer;
+using Xunit;
+using Action = Paroxe.PdfRenderer.PDFAction;
+using Type = Paroxe.PdfRenderer.PDFAction.ActionType;
+
+public class PdfTests : SceneTest
+{
+    /// <summary>Writes a PDF of 100x100-point pages; page i has a red band (i + 1) * 20 points high at its bottom.</summary>
+    public static void WritePdf(string path, int pages)
+    {
+        var objs = new List<string> { "<</Type/Catalog/Pages 2 0 R>>", "" };
+        string kids = "";
+        for (int i = 0; i < pages; i++)
+        {
+            string s = "1 0 0 rg 0 0 100 " + (i + 1) * 20 + " re f";
+            objs.Add("<</Type/Page/Parent 2 0 R/MediaBox[0 0 100 100]/Contents " + (objs.Count + 2) + " 0 R>>");
+            objs.Add("<</Length " + s.Length + ">>stream\n" + s + "\nendstream");
+            kids += (objs.Count - 1) + " 0 R ";
+        }
+        objs[1] = "<</Type/Pages/Kids[" + kids + "]/Count " + pages + ">>";
+        var pdf = new StringBuilder("%PDF-1.4\n");
+        var xref = new StringBuilder("0000000000 65535 f \n");
+        for (int i = 0; i < objs.Count; i++)
+        {
+            xref.Append(pdf.Length.ToString("D10") + " 00000 n \n");
+            pdf.Append(i + 1 + " 0 obj" + objs[i] + "\nendobj\n");
+        }
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllText(path, pdf + "xref\n0 " + (objs.Count + 1) + "\n" + xref + "trailer<</Size " + (objs.Count + 1) + "/Root 1 0 R>>\nstartxref\n" + pdf.Length + "\n%%EOF\n");
+    }
+
+    /// <summary>A viewer's handler: it resolves names in a folder and notes what it is asked, under its name.</summary>
+    class Handler : IPDFDeviceActionHandler
+    {
+        readonly string name, folder;
+        readonly List<string> asked;
+        public Handler(string name, string folder, List<string> asked) { this.name = name; this.folder = folder; this.asked = asked; }
+        public void HandleGotoAction(IPDFDevice device, int pageIndex) => asked.Add(name + " goto " + pageIndex);
+        public void HandleLaunchAction(IPDFDevice device, string filePath) => asked.Add(name + " launch " + filePath);
+        public void HandleUriAction(IPDFDevice device, string uri) => asked.Add(name + " uri " + uri);
+        public string HandleRemoteGotoActionPathResolving(IPDFDevice device, string filePath) => Path.Combine(folder, filePath);
+        public string HandleRemoteGotoActionPasswordResolving(IPDFDevice device, string path) { asked.Add(name + " password " + path); return ""; }
+        public void HandleRemoteGotoActionResolved(IPDFDevice device, PDFDocument document, int pageIndex) => asked.Add(name + " resolved " + document.GetPageCount() + " pages at " + pageIndex);
+        public void HandleRemoteGotoActionUnresolved(IPDFDevice device, string path) => asked.Add(name + " unresolved " + path);
+    }
+
+    class Device : IPDFDevice
+    {
+        public IPDFDeviceActionHandler BookmarksActionHandler { get; set; }
+        public IPDFDeviceActionHandler LinksActionHandler { get; set; }
+    }
+
+    readonly List<string> asked = new List<string>();
+    Handler handler => new Handler("h", TempDir, asked);
+
+    List<string> Run(Action action)
+    {
+        PDFActionHandlerHelper.ExecuteAction(handler, new Device(), action);
+        return asked;
+    }
+
+    [Fact]
+    public void GoToGoesToItsPage_UnsupportedAndNullDoNothing()
+    {
+        Run(new Action(Type.Unsupported, new PDFDest(1)));
+        Run(null);
+        Assert.Equal(new[] { "h goto 3" }, Run(new Action(Type.GoTo, new PDFDest(3))));
+    }
+
+    [Fact]
+    public void RemoteGoToOpensTheResolvedFileAtItsPage()
+    {
+        string path = Path.Combine(TempDir, "manual.pdf");
+        WritePdf(path, 3);
+        Assert.Equal(new[] { "h password " + path, "h resolved 3 pages at 2" }, Run(new Action(Type.RemoteGoTo, new PDFDest(2), "manual.pdf")));
+    }
+
+    [Fact]
+    public void RemoteGoToToAMissingOrBrokenFileIsUnresolved_PasswordAskedOnlyWhenItExists()
+    {
+        string missing = Path.Combine(TempDir, "missing.pdf"), broken = Path.Combine(TempDir, "broken.pdf");
+        File.WriteAllText(broken, "%PDF-1.4 not really");
+        Run(new Action(Type.RemoteGoTo, new PDFDest(0), "missing.pdf"));
+        Assert.Equal(new[] { "h unresolved " + missing, "h password " + broken, "h unresolved " + broken },
+            Run(new Action(Type.RemoteGoTo, new PDFDest(0), "broken.pdf")));
+    }
+
+    [Fact]
+    public void UriAndLaunchGoToTheirHandlersUnchanged()
+    {
+        Run(new Action(Type.Uri, uri: "https://example.com/a b?x=1"));
+        Assert.Equal(new[] { "h uri https://example.com/a b?x=1", "h launch ../missing.exe" }, Run(new Action(Type.Launch, filePath: "../missing.exe")));
+    }
+
+    [Fact]
+    public void BookmarksAndLinksGoToTheirDestinationFirstElseTheirAction_NothingWithoutAHandler()
+    {
+        var uri = new Action(Type.Uri, uri: "https://example.com");
+        PDFActionHandlerHelper.ExecuteLinkAction(new Device(), new PDFLink(new PDFDest(1), uri));
+        PDFActionHandlerHelper.ExecuteBookmarkAction(new Device(), new PDFBookmark(new PDFDest(1), uri));
+        var device = new Device { BookmarksActionHandler = new Handler("bookmarks", TempDir, asked), LinksActionHandler = new Handler("links", TempDir, asked) };
+        PDFActionHandlerHelper.ExecuteBookmarkAction(device, new PDFBookmark(new PDFDest(1), uri));
+        PDFActionHandlerHelper.ExecuteBookmarkAction(device, new PDFBookmark(null, uri));
+        PDFActionHandlerHelper.ExecuteLinkAction(device, new PDFLink(new PDFDest(2), uri));
+        PDFActionHandlerHelper.ExecuteLinkAction(device, new PDFLink(null, uri));
+        PDFActionHandlerHelper.ExecuteLinkAction(device, new PDFLink(null, null));
+        Assert.Equal(new[] { "bookmarks goto 1", "bookmarks uri https://example.com", "links goto 2", "links uri https://example.com" }, asked);
+    }
+}
