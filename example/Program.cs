@@ -32,6 +32,7 @@ static class Program
             new Basics(),
             new Settings(),
             new Navigation(),
+            new Pdf(),
         };
         foreach (var part in parts) part.Build();
 
