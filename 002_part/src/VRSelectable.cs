@@ -484,7 +484,7 @@ public class VRSelectable : MonoBehaviour
 		Transform pointsTrans;
 		Transform obj;
 
-		pointsTrans = null;
+		pointsTrans = new GameObject("Line_" + to.name, typeof(OpenGlLines)).transform;
 		pointsTrans.SetParent(from.LinesHolder.transform);
 		pointsTrans.localScale = Vector3.one;
 		pointsTrans.position = Vector3.zero;

@@ -16,6 +16,9 @@ namespace UnityEngine
             get { return FindObjectsOfType<Camera>().FirstOrDefault(c => c.enabled && c.CompareTag("MainCamera")); }
         }
 
+        /// <summary>The camera rendering right now; nothing renders here, so there is none.</summary>
+        public static Camera current { get { return null; } }
+
         public float aspect { get { return (float)Screen.width / Screen.height; } }
         public int pixelWidth { get { return Screen.width; } }
         public int pixelHeight { get { return Screen.height; } }
