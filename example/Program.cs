@@ -33,6 +33,7 @@ static class Program
             new Settings(),
             new Navigation(),
             new Pdf(),
+            new Vr(),
         };
         foreach (var part in parts) part.Build();
 
