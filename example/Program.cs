@@ -34,6 +34,7 @@ static class Program
             new Navigation(),
             new Pdf(),
             new Vr(),
+            new Streaming(),
         };
         foreach (var part in parts) part.Build();
 
