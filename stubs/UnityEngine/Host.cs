@@ -360,6 +360,9 @@ namespace UnityEngine
         public static RuntimePlatform Platform { get { return Application.runtimePlatform; } set { Application.runtimePlatform = value; } }
         public static string StreamingAssetsPath { get { return Application.streaming; } set { Application.streaming = value; } }
         public static string PersistentDataPath { get { return Application.persistent; } set { Application.persistent = value; PlayerPrefs.Reset(); } }
+        public static string ResourcesPath { get { return Resources.folder; } set { Resources.folder = value; } }
+        public static string DeviceModel { get { return SystemInfo.model; } set { SystemInfo.model = value; } }
+        public static bool XRDeviceActive { get { return XR.XRSettings.deviceActive; } set { XR.XRSettings.deviceActive = value; } }
 
         // ---- coroutines ----
 
