@@ -35,6 +35,7 @@ static class Program
             new Pdf(),
             new Vr(),
             new Streaming(),
+            new Analytics(),
         };
         foreach (var part in parts) part.Build();
 
