@@ -36,6 +36,7 @@ static class Program
             new Vr(),
             new Streaming(),
             new Analytics(),
+            new Cutscene(),
         };
         foreach (var part in parts) part.Build();
 
