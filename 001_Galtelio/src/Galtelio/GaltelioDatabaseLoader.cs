@@ -1,10 +1,13 @@
 using System.Collections.Generic;
+using System.IO;
 using Google2u;
+using Newtonsoft.Json;
 using UnityEngine;
 
 namespace Galtelio {
     /// <summary>
-    /// Holds sheet tables keyed by sheet name. Databases stays null unless CreateDatabase runs.
+    /// Holds sheet tables keyed by sheet name, read at Awake from the JSON file JsonFileName in
+    /// StreamingAssets.
     /// </summary>
     public class GaltelioDatabaseLoader : MonoBehaviour {
         [SerializeField] private string JsonFileName;
@@ -23,6 +26,8 @@ namespace Galtelio {
         }
 
         private void LoadDocument() {
+            galteLioDocument = JsonConvert.DeserializeObject<GaltelioDocument>(File.ReadAllText(Path.Combine(Application.streamingAssetsPath, JsonFileName)));
+            CreateDatabase(galteLioDocument);
         }
 
         /// <summary>
