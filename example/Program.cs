@@ -30,6 +30,7 @@ static class Program
         var parts = new List<ScenePart>
         {
             new Basics(),
+            new Menus(),
         };
         foreach (var part in parts) part.Build();
 
