@@ -37,6 +37,7 @@ static class Program
             new Streaming(),
             new Analytics(),
             new Cutscene(),
+            new Menus(),
         };
         foreach (var part in parts) part.Build();
 
