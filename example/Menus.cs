@@ -15,8 +15,7 @@ class Menus : ScenePart
     {
         var root = new GameObject("UI Root").AddComponent<UIRoot>();
         root.manualHeight = 1080;
-        var camera = new GameObject("Main Camera").AddComponent<Camera>();
-        camera.tag = "MainCamera";
+        var camera = new GameObject("UI Camera").AddComponent<Camera>();
         var showcase = new GameObject("Showcase").AddComponent<Rotation>();
         showcase.RotationValue = new Vector3(0, 90, 0);
         showcase.transform.position = new Vector3(0, 0, 5);

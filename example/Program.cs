@@ -31,13 +31,13 @@ static class Program
         {
             new Basics(),
             new Settings(),
+            new Menus(),
             new Navigation(),
             new Pdf(),
             new Vr(),
             new Streaming(),
             new Analytics(),
             new Cutscene(),
-            new Menus(),
         };
         foreach (var part in parts) part.Build();
 
