@@ -31,6 +31,7 @@ static class Program
         {
             new Basics(),
             new Settings(),
+            new Menus(),
             new Navigation(),
             new Pdf(),
             new Vr(),
