@@ -32,6 +32,7 @@ static class Program
             new Basics(),
             new Settings(),
             new Menus(),
+            new ProductData(),
             new Navigation(),
             new Pdf(),
             new Vr(),

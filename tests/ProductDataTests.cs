@@ -187,4 +187,43 @@ public class ProductDataTests : SceneTest
         filter.DoFilter();
         Assert.Equal("0111+ 0000- 0111+", seen());
     }
+
+    static UILabel Label(string key)
+    {
+        var label = Add<UILabel>(key);
+        label.gameObject.AddComponent<LocalizeText>().Key = key;
+        return label;
+    }
+
+    [Fact]
+    public void LabelsShowTheSystemSavedOrChosenLanguage()
+    {
+        var text = Table(Database(Sheet("Text", "de,en,fr", "Start,Start DE,Start EN,Start FR", "Ende,Ende,End,Fin")), "Text");
+        var labels = new[] { Label("Start"), Label("Ende") };
+        Func<string> shown = () => string.Join("|", labels.Select(l => l.text));
+        var culture = CultureInfo.CurrentUICulture;
+        CultureInfo.CurrentUICulture = new CultureInfo("fr-CH");
+        try { text.AddComponent<LocalizeDatabaseSetter>(); }
+        finally { CultureInfo.CurrentUICulture = culture; }
+        Assert.Equal("Start FR|Fin", shown());
+
+        var go = new GameObject("LanguageMenu");
+        go.SetActive(false);
+        var menu = go.AddComponent<SendLocalizeEvent>();
+        menu.DatabaseTarget = text;
+        go.SetActive(true);
+        labels = labels.Append(Label("Start")).ToArray();
+        Host.Frame();
+        Assert.Equal("Start DE|Ende|Start DE", shown());
+
+        menu.SendLocalize("en");
+        Assert.Contains(Host.Logs, l => l.Type == LogType.Warning && l.Message == "No Global Segment Name");
+        Assert.Equal("Start DE|Ende|Start DE", shown());
+        text.AddComponent<LocalizeDatabaseSetter>();
+        Assert.Equal("Start EN|End|Start EN", shown());
+
+        var global = FsmVariables.GlobalVariables.Add(new FsmString("Sprache"));
+        menu.SendLocalize("fr");
+        Assert.Equal(("fr", "fr", "Start FR|Fin|Start FR"), (global.Value, PlayerPrefs.GetString("Sprache"), shown()));
+    }
 }
