@@ -1,5 +1,6 @@
 // The PDF links: a viewer's links and bookmarks run through PDFActionHandlerHelper to a small handler
-// that says what it was asked; a link to another PDF opens it and renders the page it points at.
+// that says what it was asked; a link to another PDF opens it and renders the page it points at; a
+// thumbnail shows the manual's page 4, which wraps to its page 2.
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -11,6 +12,7 @@ class Pdf : ScenePart, IPDFDevice, IPDFDeviceActionHandler
 {
     readonly List<string> asked = new List<string>();
     string folder;
+    PDFThumbnail thumbnail;
 
     public IPDFDeviceActionHandler BookmarksActionHandler => this;
     public IPDFDeviceActionHandler LinksActionHandler => this;
@@ -43,6 +45,12 @@ class Pdf : ScenePart, IPDFDevice, IPDFDeviceActionHandler
     {
         folder = Path.Combine(Application.streamingAssetsPath, "Download");
         WritePdf(Path.Combine(folder, "manual.pdf"), 2);
+        var target = new GameObject("ManualThumbnail").AddComponent<UITexture>();
+        target.width = target.height = 40;
+        thumbnail = target.gameObject.AddComponent<PDFThumbnail>();
+        thumbnail.target = target;
+        thumbnail.FilePath = "manual.pdf";
+        thumbnail.m_Page = 3;
     }
 
     public override void Act(int frame)
@@ -52,9 +60,19 @@ class Pdf : ScenePart, IPDFDevice, IPDFDeviceActionHandler
         if (frame == 3) PDFActionHandlerHelper.ExecuteLinkAction(this, new PDFLink(null, new Action(Action.ActionType.Uri, uri: "https://example.com/product")));
         if (frame == 4) PDFActionHandlerHelper.ExecuteBookmarkAction(this, new PDFBookmark(null, new Action(Action.ActionType.RemoteGoTo, new PDFDest(1), "manual.pdf")));
         if (frame == 5) PDFActionHandlerHelper.ExecuteLinkAction(this, new PDFLink(null, new Action(Action.ActionType.RemoteGoTo, new PDFDest(0), "missing.pdf")));
+        if (frame == 6) thumbnail.DrawThumbnail();
+        if (frame == 10) thumbnail.DestroyThumbnail();
     }
 
-    public override IEnumerable<string> Show() => asked.ConvertAll(a => "pdf: " + a);
+    public override IEnumerable<string> Show()
+    {
+        var tex = thumbnail.target.mainTexture as Texture2D;
+        int red = 0;
+        while (tex != null && red < tex.height && tex.GetPixel(20, red).g < 0.5f) red++;
+        var lines = asked.ConvertAll(a => "pdf: " + a);
+        lines.Add(tex == null ? "pdf: no thumbnail" : "pdf: thumbnail " + tex.width + "x" + tex.height + " with a red band " + red + " rows high");
+        return lines;
+    }
 
     public void HandleGotoAction(IPDFDevice device, int pageIndex) => asked.Add("go to page " + pageIndex);
     public void HandleLaunchAction(IPDFDevice device, string filePath) => asked.Add("launch " + filePath);

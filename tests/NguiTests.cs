@@ -138,4 +138,103 @@ public class NguiTests : SceneTest
         s.UpdateScale();
         Assert.Equal(0.9f, s.CurrentScale, 4);
     }
+
+    [Fact]
+    public void ListButtonManager_turns_the_clicked_button_on_and_the_others_off_over_GuiAnimationSpeed()
+    {
+        var tabs = new GameObject("Tabs");
+        tabs.SetActive(false);
+        var m = tabs.AddComponent<ListButtonManager>();
+        for (int i = 0; i < 3; i++)
+        {
+            var b = new GameObject("Tab" + i).AddComponent<ListButton>();
+            b.transform.SetParent(tabs.transform);
+            b.targetFSM = b.gameObject.AddComponent<PlayMakerFSM>();
+            b.Links = new GameObject().AddComponent<UISprite>();
+            b.Rechts = new GameObject().AddComponent<UISprite>();
+            b.Label = b.gameObject.AddComponent<UILabel>();
+            b.LabelTransform = b.transform;
+            b.LabelOnPos = new Vector3(10, 0, 0);
+            b.LabelColorActive = Color.red;
+            m.Buttons.Add(b);
+        }
+        m.StartIndex = 1;
+        tabs.SetActive(true);
+        // Per button: Links/Rechts fill, label x, label colour, the events sent since the last look.
+        string S() => string.Join(" | ", m.Buttons.ConvertAll(b =>
+        {
+            var s = b.Links.fillAmount.ToString("0.##") + "/" + b.Rechts.fillAmount.ToString("0.##") + " x" + b.transform.localPosition.x.ToString("0.##")
+                + (b.Label.color == Color.red ? " on " : " off ") + string.Join(",", b.targetFSM.SentEvents);
+            b.targetFSM.SentEvents.Clear();
+            return s;
+        }));
+        Assert.Equal("1/0 x0 off SetOff | 0.5/0.5 x10 on SetOn | 1/0 x0 off SetOff", S());
+
+        m.Buttons[2].gameObject.SendMessage("OnClick");
+        Host.Frame(0.05f);
+        Assert.Equal("1/0 x0 off  | 0.67/0.33 x6.67 off SetOff | 0.83/0.17 x3.33 on OnClickNew,SetOn", S());
+        Host.Frames(2, 0.05f);
+        Assert.Equal("1/0 x0 off  | 1/0 x0 off  | 0.5/0.5 x10 on ", S());
+
+        // Disabling snaps to the end pose; StartIndex is not applied again; an inactive button changes at once.
+        m.Buttons[0].OnClick();
+        Host.Frame(0.05f);
+        tabs.SetActive(false);
+        tabs.SetActive(true);
+        Assert.Equal("0.5/0.5 x10 on OnClickNew,SetOn | 1/0 x0 off  | 1/0 x0 off SetOff", S());
+        m.Buttons[1].gameObject.SetActive(false);
+        m.OnClick(1);
+        Assert.Equal("0.5/0.5 x10 off SetOff | 0.5/0.5 x10 on SetOn | 1/0 x0 off ", S());
+        Host.Frames(3, 0.05f);
+        m.Buttons[1].gameObject.SetActive(true);
+        m.SetOff();
+        Assert.Equal("1/0 x0 off  | 1/0 x0 off SetOff | 1/0 x0 off ", S());
+    }
+
+    [Fact]
+    public void CenterOnChildToPlaymaker_sends_its_event_when_centering_ends_and_turns_off_without_a_UICenterOnChild()
+    {
+        var panel = Add<UIPanel>();
+        panel.baseClipRegion = new Vector4(0, 0, 300, 100);
+        var center = new GameObject("Strip").AddComponent<UICenterOnChild>();
+        center.transform.SetParent(panel.transform);
+        var item = new GameObject("Item").transform;
+        item.SetParent(center.transform);
+        item.localPosition = new Vector3(100, 0, 0);
+        var fsm = center.gameObject.AddComponent<PlayMakerFSM>();
+        var drop = center.gameObject.AddComponent<CenterOnChildToPlaymaker>();
+        drop.fsm = fsm;
+        drop.dropEventName = "Chosen";
+        var lone = Add<CenterOnChildToPlaymaker>();
+        Host.Frame();
+        center.CenterOn(item);
+        Host.Frame(0.1f);
+        Assert.Empty(fsm.SentEvents);
+        Host.Frames(30, 0.1f);
+        Assert.Equal(new[] { "Chosen" }, fsm.SentEvents);
+        Assert.False(lone.enabled);
+    }
+
+    [Fact]
+    public void BrowserCameraBorderCalculator_writes_a_width_per_three_active_children_into_the_FSMs_rects()
+    {
+        var grid = Add<UIGridEx>();
+        for (int i = 0; i < 8; i++) new GameObject().transform.SetParent(grid.transform);
+        grid.transform.GetChild(0).gameObject.SetActive(false);
+        var fsm = Add<PlayMakerFSM>();
+        var bottom = fsm.FsmVariables.Add(new HutongGames.PlayMaker.FsmRect("maxCameraRectangleBOTTOM"));
+        var calc = Add<BrowserCameraBorderCalculator>();
+        calc.TargetGrid = grid;
+        calc.TargetFSM = fsm;
+        calc.WidthPerColumn = 1.5f;
+        calc.BottomRect = new Rect(1, 2, 0, 4);
+        calc.EveryFrame = true;
+        Host.Frame();
+        Assert.Equal(new Rect(1, 2, 3, 4), bottom.Value);
+        Assert.Equal(3f, calc.TopRect.width);
+        Assert.False(fsm.FsmVariables.Contains(calc.TopName));
+        for (int i = 1; i < 7; i++) grid.transform.GetChild(i).gameObject.SetActive(false);
+        Host.Frame();
+        Assert.Equal(3f, bottom.Value.width);
+    }
 }

@@ -1,8 +1,9 @@
-// PDF link actions: PDFActionHandlerHelper run on a small PDF that the tests write.
+// PDF link actions and thumbnails: PDFActionHandlerHelper and PDFThumbnail run on a small PDF that the tests write.
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Paroxe.PdfRenderer;
+using UnityEngine;
 using Xunit;
 using Action = Paroxe.PdfRenderer.PDFAction;
 using Type = Paroxe.PdfRenderer.PDFAction.ActionType;
@@ -109,5 +110,28 @@ public class PdfTests : SceneTest
         PDFActionHandlerHelper.ExecuteLinkAction(device, new PDFLink(null, uri));
         PDFActionHandlerHelper.ExecuteLinkAction(device, new PDFLink(null, null));
         Assert.Equal(new[] { "bookmarks goto 1", "bookmarks uri https://example.com", "links goto 2", "links uri https://example.com" }, asked);
+    }
+
+    [Fact]
+    public void PDFThumbnail_draws_its_wrapped_page_at_the_textures_size_keeps_it_when_the_file_is_missing_and_frees_it()
+    {
+        WritePdf(Path.Combine(Application.streamingAssetsPath, "Download", "manual.pdf"), 2);
+        var target = new GameObject("Thumbnail").AddComponent<UITexture>();
+        target.width = 40;
+        target.height = 50;
+        var thumb = target.gameObject.AddComponent<PDFThumbnail>();
+        thumb.target = target;
+        thumb.FilePath = "../manual.pdf";
+        thumb.m_Page = 3;
+        thumb.DrawThumbnail();
+        var tex = (Texture2D)target.mainTexture;
+        int red = 0;
+        while (tex.GetPixel(20, red) == Color.red) red++;
+        Assert.Equal((40, 50, 20, Color.white), (tex.width, tex.height, red, tex.GetPixel(20, red)));
+        thumb.FilePath = "missing.pdf";
+        thumb.DrawThumbnail();
+        Assert.Same(tex, target.mainTexture);
+        thumb.DestroyThumbnail();
+        Assert.True(target.mainTexture == null);
     }
 }
