@@ -32,7 +32,6 @@ namespace HutongGames.PlayMaker
         public FsmString FindFsmString(string name) { return Find<FsmString>(name); }
         public FsmBool FindFsmBool(string name) { return Find<FsmBool>(name); }
         public FsmString GetFsmString(string name) { return Get<FsmString>(name); }
-        public FsmBool GetFsmBool(string name) { return Get<FsmBool>(name); }
         public FsmRect GetFsmRect(string name) { return Get<FsmRect>(name); }
         public FsmGameObject GetFsmGameObject(string name) { return Get<FsmGameObject>(name); }
         public FsmVector3 GetFsmVector3(string name) { return Get<FsmVector3>(name); }

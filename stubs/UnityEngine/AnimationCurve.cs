@@ -101,18 +101,6 @@ namespace UnityEngine
             return index;
         }
 
-        // Replaces the key at index; returns where it ends up. If another key already sits at
-        // key.time, the moved key keeps its old time.
-        public int MoveKey(int index, Keyframe key)
-        {
-            Keyframe old = m_Keys[index];
-            m_Keys.RemoveAt(index);
-            if (IndexOfTime(key.time) >= 0) key.time = old.time;
-            return InsertSorted(key);
-        }
-
-        public void RemoveKey(int index) => m_Keys.RemoveAt(index);
-
         public float Evaluate(float time)
         {
             int count = m_Keys.Count;
@@ -146,16 +134,5 @@ namespace UnityEngine
                 new Keyframe(timeEnd, valueEnd, slope, slope));
         }
 
-        public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
-        {
-            if (timeStart == timeEnd) return new AnimationCurve(new Keyframe(timeStart, valueStart));
-            return new AnimationCurve(new Keyframe(timeStart, valueStart), new Keyframe(timeEnd, valueEnd));
-        }
-
-        public static AnimationCurve Constant(float timeStart, float timeEnd, float value)
-        {
-            if (timeStart == timeEnd) return new AnimationCurve(new Keyframe(timeStart, value));
-            return new AnimationCurve(new Keyframe(timeStart, value), new Keyframe(timeEnd, value));
-        }
     }
 }

@@ -50,7 +50,6 @@ namespace UnityEngine
             }
         }
 
-        public bool isActiveAndEnabled { get { return isEnabled && awoken && go.activeInHierarchy; } }
     }
 
     public class MonoBehaviour : Behaviour

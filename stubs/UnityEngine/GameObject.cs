@@ -9,13 +9,10 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        internal bool dontDestroyOnLoad;
         bool active = true;
 
         public Transform transform { get; private set; }
         public string tag = "Untagged";
-        public int layer;
-        public bool isStatic;
 
         public GameObject() : this("New Game Object") { }
 
@@ -85,8 +82,6 @@ namespace UnityEngine
         {
             return Host.SceneObjects.Where(g => g.activeInHierarchy && g.tag == tag).ToArray();
         }
-
-        public static GameObject FindWithTag(string tag) { return FindGameObjectsWithTag(tag).FirstOrDefault(); }
 
         /// <summary>An active object by name, or by a path of names from a root.</summary>
         public static GameObject Find(string name)

@@ -214,7 +214,7 @@ namespace UnityEngine
             c.destroyed = true;
         }
 
-        internal static Object Clone(Object original, Transform parent)
+        internal static Object Clone(Object original)
         {
             if (original is GameObject || original is Component)
                 throw new NotSupportedException("The stand-in engine copies assets only, not scene objects.");
@@ -243,10 +243,10 @@ namespace UnityEngine
             Cleared?.Invoke();
         }
 
-        /// <summary>Unloads the scene's objects, but those kept by DontDestroyOnLoad, and names the new scene.</summary>
+        /// <summary>Unloads the scene's objects and names the new scene.</summary>
         internal static void SwitchScene(string sceneName)
         {
-            foreach (var go in objects.Where(g => g.transform.parent == null && !g.dontDestroyOnLoad).ToArray()) DestroyNow(go);
+            foreach (var go in objects.Where(g => g.transform.parent == null).ToArray()) DestroyNow(go);
             ActiveSceneName = sceneName;
         }
 

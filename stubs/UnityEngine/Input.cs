@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Input (Unity engine): the host sets the mouse, keys, buttons, axes and
-// touches (Host.cs); a key or button counts as down or up in the first frame that sees the change.
+// touches (Host.cs); a key or button counts as down in the first frame that sees it pressed.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -12,18 +12,12 @@ namespace UnityEngine
         internal static Touch[] touchList = new Touch[0];
         static readonly HashSet<string> lastFrame = new HashSet<string>();
         static readonly HashSet<string> down = new HashSet<string>();
-        static readonly HashSet<string> up = new HashSet<string>();
 
         public static Vector3 mousePosition { get { return mouse; } }
         public static bool GetMouseButton(int button) { return held.Contains("mouse" + button); }
         public static bool GetMouseButtonDown(int button) { return down.Contains("mouse" + button); }
-        public static bool GetMouseButtonUp(int button) { return up.Contains("mouse" + button); }
-        public static bool GetKey(KeyCode key) { return held.Contains("key" + key); }
         public static bool GetKeyDown(KeyCode key) { return down.Contains("key" + key); }
-        public static bool GetKeyUp(KeyCode key) { return up.Contains("key" + key); }
-        public static bool GetButton(string buttonName) { return held.Contains("button" + buttonName); }
         public static bool GetButtonDown(string buttonName) { return down.Contains("button" + buttonName); }
-        public static bool GetButtonUp(string buttonName) { return up.Contains("button" + buttonName); }
 
         public static float GetAxis(string axisName)
         {
@@ -33,14 +27,11 @@ namespace UnityEngine
 
         public static int touchCount { get { return touchList.Length; } }
         public static Touch[] touches { get { return (Touch[])touchList.Clone(); } }
-        public static Touch GetTouch(int index) { return touchList[index]; }
 
         internal static void BeginFrame()
         {
             down.Clear();
-            up.Clear();
             foreach (var h in held) if (!lastFrame.Contains(h)) down.Add(h);
-            foreach (var h in lastFrame) if (!held.Contains(h)) up.Add(h);
         }
 
         internal static void EndFrame()
@@ -56,7 +47,6 @@ namespace UnityEngine
             axes.Clear();
             lastFrame.Clear();
             down.Clear();
-            up.Clear();
             touchList = new Touch[0];
         }
     }
@@ -65,12 +55,7 @@ namespace UnityEngine
     {
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
-        public Vector2 deltaPosition { get; set; }
-        public TouchPhase phase { get; set; }
-        public int tapCount { get; set; }
     }
-
-    public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
 
     public enum KeyCode
     {

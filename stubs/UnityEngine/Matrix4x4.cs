@@ -127,26 +127,6 @@ namespace UnityEngine
             return m;
         }
 
-        public float determinant
-        {
-            get
-            {
-                double s0 = (double)m00 * m11 - (double)m10 * m01;
-                double s1 = (double)m00 * m12 - (double)m10 * m02;
-                double s2 = (double)m00 * m13 - (double)m10 * m03;
-                double s3 = (double)m01 * m12 - (double)m11 * m02;
-                double s4 = (double)m01 * m13 - (double)m11 * m03;
-                double s5 = (double)m02 * m13 - (double)m12 * m03;
-                double c5 = (double)m22 * m33 - (double)m32 * m23;
-                double c4 = (double)m21 * m33 - (double)m31 * m23;
-                double c3 = (double)m21 * m32 - (double)m31 * m22;
-                double c2 = (double)m20 * m33 - (double)m30 * m23;
-                double c1 = (double)m20 * m32 - (double)m30 * m22;
-                double c0 = (double)m20 * m31 - (double)m30 * m21;
-                return (float)(s0 * c5 - s1 * c4 + s2 * c3 + s3 * c2 - s4 * c1 + s5 * c0);
-            }
-        }
-
         // General inverse by 2x2 sub-determinants; a singular matrix gives zero.
         public Matrix4x4 inverse
         {
@@ -195,18 +175,6 @@ namespace UnityEngine
             }
         }
 
-        public Matrix4x4 transpose
-        {
-            get
-            {
-                Matrix4x4 r = new Matrix4x4();
-                for (int row = 0; row < 4; row++)
-                    for (int col = 0; col < 4; col++)
-                        r[row, col] = this[col, row];
-                return r;
-            }
-        }
-
         public static Matrix4x4 operator *(Matrix4x4 lhs, Matrix4x4 rhs)
         {
             Matrix4x4 r = new Matrix4x4();
@@ -224,16 +192,6 @@ namespace UnityEngine
                 lhs.m10 * v.x + lhs.m11 * v.y + lhs.m12 * v.z + lhs.m13 * v.w,
                 lhs.m20 * v.x + lhs.m21 * v.y + lhs.m22 * v.z + lhs.m23 * v.w,
                 lhs.m30 * v.x + lhs.m31 * v.y + lhs.m32 * v.z + lhs.m33 * v.w);
-        }
-
-        // Full transform of a point, with the divide by w.
-        public Vector3 MultiplyPoint(Vector3 p)
-        {
-            float x = m00 * p.x + m01 * p.y + m02 * p.z + m03;
-            float y = m10 * p.x + m11 * p.y + m12 * p.z + m13;
-            float z = m20 * p.x + m21 * p.y + m22 * p.z + m23;
-            float w = 1f / (m30 * p.x + m31 * p.y + m32 * p.z + m33);
-            return new Vector3(x * w, y * w, z * w);
         }
 
         public Vector3 MultiplyPoint3x4(Vector3 p)
@@ -260,16 +218,6 @@ namespace UnityEngine
         public Vector4 GetRow(int index)
         {
             return new Vector4(this[index, 0], this[index, 1], this[index, 2], this[index, 3]);
-        }
-
-        public void SetColumn(int index, Vector4 column)
-        {
-            this[0, index] = column.x; this[1, index] = column.y; this[2, index] = column.z; this[3, index] = column.w;
-        }
-
-        public void SetRow(int index, Vector4 row)
-        {
-            this[index, 0] = row.x; this[index, 1] = row.y; this[index, 2] = row.z; this[index, 3] = row.w;
         }
 
         public override bool Equals(object other) => other is Matrix4x4 m && Equals(m);

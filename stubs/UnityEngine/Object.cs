@@ -14,9 +14,6 @@ namespace UnityEngine
         internal bool destroyed;
 
         public virtual string name { get { return objectName; } set { objectName = value; } }
-        public HideFlags hideFlags;
-
-        public int GetInstanceID() { return id; }
 
         static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
 
@@ -38,15 +35,8 @@ namespace UnityEngine
         public static void Destroy(Object obj) { Host.Destroy(obj, 0); }
         public static void Destroy(Object obj, float t) { Host.Destroy(obj, t); }
         public static void DestroyImmediate(Object obj) { Host.DestroyNow(obj); }
-        public static void DontDestroyOnLoad(Object target)
-        {
-            var go = target as GameObject ?? (target as Component)?.gameObject;
-            if (go != null) go.transform.root.gameObject.dontDestroyOnLoad = true;
-        }
 
-        public static T Instantiate<T>(T original) where T : Object { return (T)Host.Clone(original, null); }
-        public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)Host.Clone(original, parent); }
-        public static Object Instantiate(Object original) { return Host.Clone(original, null); }
+        public static T Instantiate<T>(T original) where T : Object { return (T)Host.Clone(original); }
 
         /// <summary>A copy of every field; engine objects override it to copy what they hold.</summary>
         internal virtual Object CloneObject()
@@ -74,9 +64,6 @@ namespace UnityEngine
             return found.ToArray();
         }
     }
-
-    [Flags]
-    public enum HideFlags { None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSaveInEditor = 4, NotEditable = 8, DontSaveInBuild = 16, DontUnloadUnusedAsset = 32, DontSave = 52, HideAndDontSave = 61 }
 
     public class UnityException : Exception
     {

@@ -40,14 +40,6 @@ namespace UnityEngine
             set { m_Distance = value; }
         }
 
-        public Plane flipped => new Plane(-m_Normal, -m_Distance);
-
-        public void Flip()
-        {
-            m_Normal = -m_Normal;
-            m_Distance = -m_Distance;
-        }
-
         // True when the ray hits in front of its origin. Parallel: false, enter 0.
         // Behind: false, enter is the negative distance.
         public bool Raycast(Ray ray, out float enter)
@@ -65,15 +57,5 @@ namespace UnityEngine
 
         public float GetDistanceToPoint(Vector3 point) => Vector3.Dot(m_Normal, point) + m_Distance;
 
-        public bool GetSide(Vector3 point) => Vector3.Dot(m_Normal, point) + m_Distance > 0f;
-
-        public bool SameSide(Vector3 inPt0, Vector3 inPt1)
-        {
-            float d0 = GetDistanceToPoint(inPt0);
-            float d1 = GetDistanceToPoint(inPt1);
-            return (d0 > 0f && d1 > 0f) || (d0 <= 0f && d1 <= 0f);
-        }
-
-        public Vector3 ClosestPointOnPlane(Vector3 point) => point - m_Normal * GetDistanceToPoint(point);
     }
 }

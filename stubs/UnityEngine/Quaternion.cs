@@ -160,8 +160,6 @@ namespace UnityEngine
                 a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t, a.w + (b.w - a.w) * t));
         }
 
-        public static Quaternion Slerp(Quaternion a, Quaternion b, float t) => SlerpUnclampedImpl(a, b, Mathf.Clamp01(t));
-
         static Quaternion SlerpUnclampedImpl(Quaternion a, Quaternion b, float t)
         {
             a = Normalize(a);
@@ -184,13 +182,6 @@ namespace UnityEngine
             return Normalize(new Quaternion(
                 (float)(a.x * wa + b.x * wb), (float)(a.y * wa + b.y * wb),
                 (float)(a.z * wa + b.z * wb), (float)(a.w * wa + b.w * wb)));
-        }
-
-        public static Quaternion RotateTowards(Quaternion from, Quaternion to, float maxDegreesDelta)
-        {
-            float angle = Angle(from, to);
-            if (angle == 0f) return to;
-            return SlerpUnclampedImpl(from, to, Math.Min(1f, maxDegreesDelta / angle));
         }
 
         // Angle in degrees between two rotations.

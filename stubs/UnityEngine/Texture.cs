@@ -29,7 +29,6 @@ namespace UnityEngine
         }
 
         public Color GetPixel(int x, int y) { return pixels[y * width + x]; }
-        public Color32[] GetPixels32() { return (Color32[])pixels.Clone(); }
 
         public void SetPixels32(Color32[] colors)
         {

@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.SceneManagement (Unity engine): the stand-in's scenes are empty, so
-// loading one names the active scene and destroys the old scene's objects (but those kept by
-// DontDestroyOnLoad) once the load finishes in the next frame.
+// loading one names the active scene and destroys the old scene's objects once the load finishes
+// in the next frame.
 namespace UnityEngine.SceneManagement
 {
     public struct Scene
