@@ -87,7 +87,6 @@ namespace UnityEngine
             var dir = toLocal.MultiplyVector(ray.direction);
             float dirLength = dir.magnitude;
             if (dirLength == 0) return false;
-            Bounds local;
             if (!new Bounds(center, size).IntersectRay(new Ray(origin, dir), out float localDistance)) return false;
             var localPoint = origin + dir / dirLength * localDistance;
             var point = transform.TransformPoint(localPoint);
