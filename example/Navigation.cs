@@ -15,25 +15,10 @@ class Navigation : ScenePart
 
     public override void Build()
     {
-        cam = new GameObject("Main Camera", typeof(Camera)).GetComponent<Camera>();
-        cam.tag = "MainCamera";
-        cam.transform.position = new Vector3(20, 10, -6);
-        cam.transform.rotation = Quaternion.Euler(60, 0, 0);
-        nav = cam.gameObject.AddComponent<CameraMovement>();
-        nav.worldProducts = world = new GameObject("World Products").transform;
-        nav.browser = browser = new GameObject("Browser").transform;
-        browser.position = new Vector3(100, 0, 0);
-        Child(browser, "LookPos", new Vector3(0, 3, -2));
-        foreach (var name in new[] { "Chair", "Table" })
-        {
-            var x = name == "Chair" ? 0 : 4;
-            var product = Product(world, name, new Vector3(20 + x, 0.5f, 0));
-            product.gameObject.AddComponent<ObjectSwitchObject>();
-            Child(product, "DemoPos", new Vector3(0, 1.5f, -3));
-            Child(product, "LookPos", new Vector3(0, 5.5f, -5));
-            Child(product, "Lupe", new Vector3(0.6f, 1, 0)).gameObject.AddComponent<SphereCollider>().radius = 0.3f;
-            Product(browser, name, new Vector3(x * 0.375f, 0, 0)).localScale = Vector3.one * 0.5f;
-        }
+        nav = Showroom(20, Quaternion.identity);
+        cam = nav.GetComponent<Camera>();
+        world = nav.worldProducts;
+        browser = nav.browser;
         board = Child(world.Find("Table"), "InfoBoard", new Vector3(0, 2, 0)).gameObject.AddComponent<ShowByLookDirection>();
         board.transform.rotation = Quaternion.Euler(0, 180, 0);
         hotspot = new GameObject("Hotspot").AddComponent<Hotspot>();
@@ -42,7 +27,34 @@ class Navigation : ScenePart
         new GameObject("SceneButton").AddComponent<ChangeLevelCaller>();
     }
 
-    static Transform Child(Transform parent, string name, Vector3 offset)
+    /// <summary>As the app's scene: the main camera carries CameraMovement; world products at x and x + 4, turned, are
+    /// tagged "Target" with DemoPos, LookPos and a "Lupe"; the browser holds smaller copies and a LookPos.</summary>
+    internal static CameraMovement Showroom(float x, Quaternion turn)
+    {
+        var cam = new GameObject("Main Camera", typeof(Camera)).GetComponent<Camera>();
+        cam.tag = "MainCamera";
+        cam.transform.position = new Vector3(x, 10, -6);
+        cam.transform.rotation = Quaternion.Euler(60, 0, 0);
+        var nav = cam.gameObject.AddComponent<CameraMovement>();
+        nav.worldProducts = new GameObject("World Products").transform;
+        nav.browser = new GameObject("Browser").transform;
+        nav.browser.position = new Vector3(100, 0, 0);
+        Child(nav.browser, "LookPos", new Vector3(0, 3, -2));
+        foreach (var name in new[] { "Chair", "Table" })
+        {
+            var dx = name == "Chair" ? 0 : 4;
+            var product = Product(nav.worldProducts, name, new Vector3(x + dx, 0.5f, 0));
+            product.gameObject.AddComponent<ObjectSwitchObject>();
+            product.rotation = turn;
+            Child(product, "DemoPos", new Vector3(0, 1.5f, -3));
+            Child(product, "LookPos", new Vector3(0, 5.5f, -5));
+            Child(product, "Lupe", new Vector3(0.6f, 1, 0)).gameObject.AddComponent<SphereCollider>().radius = 0.3f;
+            Product(nav.browser, name, new Vector3(dx * 0.375f, 0, 0)).localScale = Vector3.one * 0.5f;
+        }
+        return nav;
+    }
+
+    internal static Transform Child(Transform parent, string name, Vector3 offset)
     {
         var t = new GameObject(name).transform;
         t.SetParent(parent, false);
@@ -50,7 +62,7 @@ class Navigation : ScenePart
         return t;
     }
 
-    static Transform Product(Transform parent, string name, Vector3 offset)
+    internal static Transform Product(Transform parent, string name, Vector3 offset)
     {
         var t = Child(parent, name, offset);
         t.gameObject.tag = "Target";

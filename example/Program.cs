@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+
 /// <summary>A part of the scene: it builds its objects, acts as the user in given frames and says what it shows.</summary>
 abstract class ScenePart
 {

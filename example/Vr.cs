@@ -16,9 +16,18 @@ class Vr : ScenePart
 		var head = new GameObject("VR Camera", typeof(Camera));
 		head.tag = "MainCamera";
 		head.transform.position = new Vector3(0, 0, -10);
-		a = Point("A", Vector3.zero, 0);
-		b = Point("B", new Vector3(4, 0, 0), 1);
-		c = Point("C", new Vector3(-4, 0, 0), 2);
+		a = Point("A", Vector3.zero);
+		b = Point("B", new Vector3(4, 0, 0));
+		c = Point("C", new Vector3(-4, 0, 0));
+		var points = new[] { a, b, c };
+		for (int i = 0; i < 3; i++)
+		{
+			int n = i;
+			points[i].SelectionTime = 0.3f;
+			points[i].LockInTime = 0.2f;
+			points[i].ShowHideAnimator.InTime = points[i].ShowHideAnimator.OutTime = 0.3f;
+			points[i].OnSelectedDistanceChanged.Event.AddListener(v => fades[n] = v);
+		}
 		b.StartDeactivated = true;
 		b.Parent = a;
 		a.InRangeSelectables = new[] { b };
@@ -33,7 +42,7 @@ class Vr : ScenePart
 	}
 
 	/// <summary>A point as the app's prefab has it: distance and selection spheres, crosshair, animator, senders.</summary>
-	VRSelectable Point(string name, Vector3 position, int i)
+	internal static VRSelectable Point(string name, Vector3 position)
 	{
 		var go = new GameObject(name);
 		go.transform.position = position;
@@ -48,17 +57,13 @@ class Vr : ScenePart
 		crosshair.SetParent(center, false);
 		var p = go.AddComponent<VRSelectable>();
 		p.Name = name;
-		p.SelectionTime = 0.3f;
-		p.LockInTime = 0.2f;
 		p.DistanceCollider = distance.GetComponent<SphereCollider>();
 		p.SelectionCollider = selection.GetComponent<SphereCollider>();
 		p.CrosshairCenter = center;
 		p.Crosshair = crosshair;
 		p.ShowHideAnimator = go.AddComponent<ValueAnimation>();
-		p.ShowHideAnimator.InTime = p.ShowHideAnimator.OutTime = 0.3f;
 		p.OnActionSender = go.AddComponent<UnityEventSender>();
 		p.OnSelectedDistanceChanged = go.AddComponent<UnityFloatEventSender>();
-		p.OnSelectedDistanceChanged.Event.AddListener(v => fades[i] = v);
 		return p;
 	}
 

@@ -11,46 +11,13 @@ public class CameraTests : SceneTest
     Camera cam;
     Transform world, browser;
 
-    // As the app's scene: the main camera carries CameraMovement; world products are tagged
-    // "Target" with DemoPos, LookPos and a "Lupe"; the browser holds smaller copies and a LookPos.
     void Build()
     {
-        cam = Add<Camera>("Main Camera");
-        cam.tag = "MainCamera";
-        cam.transform.position = new Vector3(0, 10, -6);
-        cam.transform.rotation = Quaternion.Euler(60, 0, 0);
-        nav = cam.gameObject.AddComponent<CameraMovement>();
-        nav.worldProducts = world = new GameObject("World Products").transform;
-        nav.browser = browser = new GameObject("Browser").transform;
-        browser.position = new Vector3(100, 0, 0);
-        Child(browser, "LookPos", new Vector3(0, 3, -2));
-        foreach (var p in new[] { ("Chair", 0f), ("Table", 4f) })
-        {
-            var w = Product(world, p.Item1, new Vector3(p.Item2, 0.5f, 0));
-            w.gameObject.AddComponent<ObjectSwitchObject>();
-            w.rotation = Quaternion.Euler(0, 90, 0);
-            Child(w, "DemoPos", new Vector3(0, 1.5f, -3));
-            Child(w, "LookPos", new Vector3(0, 5.5f, -5));
-            Child(w, "Lupe", new Vector3(0.6f, 1, 0)).gameObject.AddComponent<SphereCollider>().radius = 0.3f;
-            Product(browser, p.Item1, new Vector3(p.Item2 * 0.375f, 0, 0)).localScale = Vector3.one * 0.5f;
-        }
+        nav = Navigation.Showroom(0, Quaternion.Euler(0, 90, 0));
+        cam = nav.GetComponent<Camera>();
+        world = nav.worldProducts;
+        browser = nav.browser;
         Host.Frame(0.1f);
-    }
-
-    static Transform Child(Transform parent, string name, Vector3 offset)
-    {
-        var t = new GameObject(name).transform;
-        t.SetParent(parent, false);
-        t.position = parent.position + offset;
-        return t;
-    }
-
-    static Transform Product(Transform parent, string name, Vector3 offset)
-    {
-        var t = Child(parent, name, offset);
-        t.gameObject.tag = "Target";
-        t.gameObject.AddComponent<BoxCollider>();
-        return t;
     }
 
     void Click(Vector3 screen)

@@ -1,7 +1,6 @@
 // PDF link actions and thumbnails: PDFActionHandlerHelper and PDFThumbnail run on a small PDF that the tests write.
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
 using Paroxe.PdfRenderer;
 using UnityEngine;
 using Xunit;
@@ -10,30 +9,6 @@ using Type = Paroxe.PdfRenderer.PDFAction.ActionType;
 
 public class PdfTests : SceneTest
 {
-    /// <summary>Writes a PDF of 100x100-point pages; page i has a red band (i + 1) * 20 points high at its bottom.</summary>
-    public static void WritePdf(string path, int pages)
-    {
-        var objs = new List<string> { "<</Type/Catalog/Pages 2 0 R>>", "" };
-        string kids = "";
-        for (int i = 0; i < pages; i++)
-        {
-            string s = "1 0 0 rg 0 0 100 " + (i + 1) * 20 + " re f";
-            objs.Add("<</Type/Page/Parent 2 0 R/MediaBox[0 0 100 100]/Contents " + (objs.Count + 2) + " 0 R>>");
-            objs.Add("<</Length " + s.Length + ">>stream\n" + s + "\nendstream");
-            kids += (objs.Count - 1) + " 0 R ";
-        }
-        objs[1] = "<</Type/Pages/Kids[" + kids + "]/Count " + pages + ">>";
-        var pdf = new StringBuilder("%PDF-1.4\n");
-        var xref = new StringBuilder("0000000000 65535 f \n");
-        for (int i = 0; i < objs.Count; i++)
-        {
-            xref.Append(pdf.Length.ToString("D10") + " 00000 n \n");
-            pdf.Append(i + 1 + " 0 obj" + objs[i] + "\nendobj\n");
-        }
-        Directory.CreateDirectory(Path.GetDirectoryName(path));
-        File.WriteAllText(path, pdf + "xref\n0 " + (objs.Count + 1) + "\n" + xref + "trailer<</Size " + (objs.Count + 1) + "/Root 1 0 R>>\nstartxref\n" + pdf.Length + "\n%%EOF\n");
-    }
-
     /// <summary>A viewer's handler: it resolves names in a folder and notes what it is asked, under its name.</summary>
     class Handler : IPDFDeviceActionHandler
     {
@@ -76,7 +51,7 @@ public class PdfTests : SceneTest
     public void RemoteGoToOpensTheResolvedFileAtItsPage()
     {
         string path = Path.Combine(TempDir, "manual.pdf");
-        WritePdf(path, 3);
+        Pdf.WritePdf(path, 3);
         Assert.Equal(new[] { "h password " + path, "h resolved 3 pages at 2" }, Run(new Action(Type.RemoteGoTo, new PDFDest(2), "manual.pdf")));
     }
 
@@ -115,7 +90,7 @@ public class PdfTests : SceneTest
     [Fact]
     public void PDFThumbnail_draws_its_wrapped_page_at_the_textures_size_keeps_it_when_the_file_is_missing_and_frees_it()
     {
-        WritePdf(Path.Combine(Application.streamingAssetsPath, "Download", "manual.pdf"), 2);
+        Pdf.WritePdf(Path.Combine(Application.streamingAssetsPath, "Download", "manual.pdf"), 2);
         var target = new GameObject("Thumbnail").AddComponent<UITexture>();
         target.width = 40;
         target.height = 50;

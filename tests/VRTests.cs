@@ -19,28 +19,9 @@ public class VRTests : SceneTest
 
 	VRSelectable Point(string name, Vector3 position, bool startDeactivated = false)
 	{
-		var go = new GameObject(name);
-		go.transform.position = position;
-		var distance = new GameObject("Distance", typeof(SphereCollider), typeof(VRSelectableCollider));
-		distance.transform.SetParent(go.transform, false);
-		distance.GetComponent<VRSelectableCollider>().AutomaticSize = true;
-		var selection = new GameObject("Selection", typeof(SphereCollider));
-		selection.transform.SetParent(go.transform, false);
-		var center = new GameObject("CrosshairCenter").transform;
-		center.SetParent(go.transform, false);
-		var crosshair = new GameObject("Crosshair").transform;
-		crosshair.SetParent(center, false);
-		var p = go.AddComponent<VRSelectable>();
-		p.Name = name;
+		var p = Vr.Point(name, position);
 		p.StartDeactivated = startDeactivated;
-		p.DistanceCollider = distance.GetComponent<SphereCollider>();
-		p.SelectionCollider = selection.GetComponent<SphereCollider>();
-		p.CrosshairCenter = center;
-		p.Crosshair = crosshair;
-		p.ShowHideAnimator = go.AddComponent<ValueAnimation>();
-		p.OnActionSender = go.AddComponent<UnityEventSender>();
 		p.OnActionSender.Event.AddListener(() => actions++);
-		p.OnSelectedDistanceChanged = go.AddComponent<UnityFloatEventSender>();
 		p.OnSelectedDistanceChanged.Event.AddListener(v => fade[p] = v);
 		return p;
 	}
