@@ -41,7 +41,7 @@ namespace Unity.Services.Core.Environments
     {
         public static InitializationOptions SetEnvironmentName(this InitializationOptions self, string environmentName)
         {
-            return self.SetOption("com.unity.services.core.environment-name", environmentName);
+            return self.SetOption("environment", environmentName);
         }
     }
 }
