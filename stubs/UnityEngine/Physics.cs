@@ -66,17 +66,7 @@ namespace UnityEngine
         public Vector3 center = Vector3.zero;
         public Vector3 size = Vector3.one;
 
-        public override Bounds bounds
-        {
-            get
-            {
-                var b = new Bounds(transform.TransformPoint(center), Vector3.zero);
-                var e = size * 0.5f;
-                for (int i = 0; i < 8; i++)
-                    b.Encapsulate(transform.TransformPoint(center + new Vector3((i & 1) == 0 ? -e.x : e.x, (i & 2) == 0 ? -e.y : e.y, (i & 4) == 0 ? -e.z : e.z)));
-                return b;
-            }
-        }
+        public override Bounds bounds { get { return transform.TransformBounds(new Bounds(center, size)); } }
 
         /// <summary>A slab test in the box's own space, so rotated and scaled boxes are hit right.</summary>
         public override bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)

@@ -190,13 +190,7 @@ namespace UnityEngine
             get
             {
                 var mesh = RenderedMesh;
-                if (mesh == null) return new Bounds(transform.position, Vector3.zero);
-                var local = mesh.bounds;
-                var b = new Bounds(transform.TransformPoint(local.center), Vector3.zero);
-                var e = local.extents;
-                for (int i = 0; i < 8; i++)
-                    b.Encapsulate(transform.TransformPoint(local.center + new Vector3((i & 1) == 0 ? -e.x : e.x, (i & 2) == 0 ? -e.y : e.y, (i & 4) == 0 ? -e.z : e.z)));
-                return b;
+                return mesh == null ? new Bounds(transform.position, Vector3.zero) : transform.TransformBounds(mesh.bounds);
             }
         }
     }
