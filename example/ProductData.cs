@@ -1,5 +1,5 @@
 // Product data: the Galtelio database named on the command line, one table object per sheet (and a
-// loader that reads the same sheets from StreamingAssets); labels in the saved or system language,
+// loader that reads the shipped StreamingAssets/Galtelio.json); labels in the saved or system language,
 // switched from a language menu; the needed files of each product and language; the product filter.
 using System.Collections.Generic;
 using System.IO;
@@ -32,8 +32,6 @@ class ProductData : ScenePart
             Host.SetField(table, "tableName", name);
             return table.gameObject;
         });
-        Directory.CreateDirectory(Application.streamingAssetsPath);
-        File.WriteAllText(Path.Combine(Application.streamingAssetsPath, "Galtelio.json"), "{\"Sheets\": " + File.ReadAllText(db.JSONFile) + "}");
         loader = Inactive<GaltelioDatabaseLoader>("DatabaseLoader");
         Host.SetField(loader, "JsonFileName", "Galtelio.json");
         loader.gameObject.SetActive(true);

@@ -189,7 +189,7 @@ public class BasicsTests : SceneTest
         var a = new GameObject("a");
         var b = new GameObject("b");
         dict["x"] = a;
-        dict.Add("y", b);
+        dict["y"] = b;
         dict["x"] = b;
         Assert.Same(b, dict["x"]);
         Assert.Equal(2, dict.Count);

@@ -58,15 +58,23 @@ public class ProductDataTests : SceneTest
         var text = Table(db, "Text").GetComponent<IGoogle2uDB>();
         Host.Frame();
         Assert.Equal(new[] { "Hallo", "Bye", null }, new[] { Cell(text, "de", "Hello"), Cell(text, "en", "Bye"), Cell(text, "en", "Bad") });
+    }
 
-        Directory.CreateDirectory(Application.streamingAssetsPath);
-        File.WriteAllText(Path.Combine(Application.streamingAssetsPath, "Galtelio.json"), JsonConvert.SerializeObject(new GaltelioDocument { Sheets = db.importedDocument }));
+    [Fact]
+    public void GaltelioDatabaseLoaderReadsTheShippedStreamingAssetsFileIntoTheSameTablesAsTheShippedDatabase()
+    {
+        var db = ScriptableObject.CreateInstance<GaltelioDatabase>();
+        db.JSONFile = Path.Combine(AppContext.BaseDirectory, "GaltelioDatabase.json");
+        db.GenerateDatabase();
+        Host.StreamingAssetsPath = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
         var go = new GameObject("Loader");
         go.SetActive(false);
         var loader = go.AddComponent<GaltelioDatabaseLoader>();
         Host.SetField(loader, "JsonFileName", "Galtelio.json");
         go.SetActive(true);
-        Assert.Equal("Tschüss", Cell(loader.Databases["Text"], "de", "Bye"));
+        Assert.Equal(new[] { "Text", "Images", "Factsheets", "Videos", "Products" }, loader.Databases.Keys);
+        Assert.Equal(db.Tables.Values.Select(t => t.Entries.Count), loader.Databases.Values.Select(t => t.Entries.Count));
+        Assert.Equal("Bienvenue dans le showroom", Cell(loader.Databases["Text"], "fr", "Startscreen"));
     }
 
     [Fact]

@@ -31,16 +31,6 @@ namespace UnityEngine {
             return Find(key) != null;
         }
 
-        public bool TryGetValue(K key, out V value) {
-            var pair = Find(key);
-            value = pair != null ? pair.Value : default(V);
-            return pair != null;
-        }
-
-        public void Add(K key, V value) {
-            SetKeyValuePair(key, value);
-        }
-
         /// <summary>
         /// Writes the default value, which the subclass takes as removing the key.
         /// </summary>

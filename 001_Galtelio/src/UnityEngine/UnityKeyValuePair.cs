@@ -4,9 +4,6 @@ namespace UnityEngine {
     /// </summary>
     [System.Serializable]
     public class UnityKeyValuePair<K, V> {
-        public UnityKeyValuePair() {
-        }
-
         public UnityKeyValuePair(K key, V value) {
             Key = key;
             Value = value;
@@ -22,9 +19,6 @@ namespace UnityEngine {
     [System.Serializable]
     public class UnityNameValuePair<V> : UnityKeyValuePair<string, V> {
         public string name;
-
-        public UnityNameValuePair() {
-        }
 
         public UnityNameValuePair(string key, V value) : base(key, value) {
         }
