@@ -174,7 +174,7 @@ public class BasicsTests : SceneTest
             Host.Frame(0.1f);
             fades.Add(material.GetFloat("_stepFade"));
         }
-        Assert.Equal(new[] { 0f, 0f, 0.4f, 0.8f, 1.2f, 1.6f, 2f, 2.4f, 2.8f, 3.2f, 3.6f, 3.6f }, fades.Select(f => (float)System.Math.Round(f, 3)));
+        Assert.Equal(new[] { 0f, 0f, 0.4f, 0.8f, 1.2f, 1.6f, 2f, 2.4f, 2.8f, 3.2f, 3.6f, 4f }, fades.Select(f => (float)System.Math.Round(f, 3)));
         Assert.False(shared.HasProperty("_stepFade"));
 
         go.SetActive(false);
@@ -262,6 +262,7 @@ public class BasicsTests : SceneTest
         Assert.Contains("Mesh:'Chair' Is Here", Host.GuiLabels);
         Assert.Equal(CursorLockMode.None, Cursor.lockState);
         Assert.Equal(0.4f, animator.GetFloat("speed"));
+        Assert.DoesNotContain(Host.Logs, l => l.Type == LogType.Exception);
     }
 
     [Fact]

@@ -113,6 +113,15 @@ public class MeshStreamingTests : SceneTest
         Host.Frames(2);
         Assert.True(mesh == null);
         Assert.False(MeshStreamerManager.Instance.IsLoaded("chairs"));
+
+        var c = Group("chairs");
+        Host.Frames(6);
+        mesh = MeshOf(c);
+        Assert.NotNull(mesh);
+        Object.Destroy(c.gameObject);
+        Host.Frames(2);
+        Assert.True(mesh == null);
+        Assert.False(MeshStreamerManager.Instance.IsLoaded("chairs"));
         NoErrors();
     }
 

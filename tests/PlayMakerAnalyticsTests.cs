@@ -260,10 +260,12 @@ public class PlayMakerAnalyticsTests : SceneTest
     }
 
     [Fact]
-    public void SetQualityLevelSetsTheLevel()
+    public void SetQualityLevelSetsTheLevelAndFinishes()
     {
-        Add<PlayMakerFSM>().EnterState(new SetQualityLevel { levelIndex = 2, applyExpensiveChanges = false });
+        var action = new SetQualityLevel { levelIndex = 2, applyExpensiveChanges = false };
+        Add<PlayMakerFSM>().EnterState(action);
         Assert.Equal(2, QualitySettings.GetQualityLevel());
+        Assert.True(action.Finished);
     }
 
     [Fact]

@@ -226,7 +226,7 @@ public class ProductDataTests : SceneTest
 
         menu.SendLocalize("en");
         Assert.Contains(Host.Logs, l => l.Type == LogType.Warning && l.Message == "No Global Segment Name");
-        Assert.Equal("Start DE|Ende|Start DE", shown());
+        Assert.Equal("Start EN|End|Start EN", shown());
         text.AddComponent<LocalizeDatabaseSetter>();
         Assert.Equal("Start EN|End|Start EN", shown());
 

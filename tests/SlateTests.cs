@@ -161,6 +161,12 @@ public class SlateTests : SceneTest
         clip.Exit();
         Assert.Same(shared, renderer.sharedMaterial);
         Assert.True(copy == null);
+
+        clip.MaterialSelectionType = SetMaterialTextureEx.SelectionTypes.Name;
+        clip.Enter();
+        clip.Exit();
+        Assert.Same(shared, renderer.sharedMaterial);
+        Assert.Null(shared.mainTexture);
     }
 
     [Fact]
@@ -205,6 +211,11 @@ public class SlateTests : SceneTest
         clip.length = 4;
         clip.Update(1, 0.5f);
         Assert.Equal(0.3125f, track.clipTime, 4); // the default ease curve at 0.25, of 2 s
+        clip.clipOffset = 1;
+        clip.blendOut = 2;
+        clip.Update(3, 2.5f);
+        Assert.Equal(1, track.clipTime, 4); // half way once the offset is taken off
+        Assert.Equal(0.5f, track.clipWeight); // blending out by the clip's own time
         clip.Exit();
         Assert.Null(track.clip);
         animation.legacy = true;

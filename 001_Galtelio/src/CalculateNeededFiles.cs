@@ -223,6 +223,11 @@ public class CalculateNeededFiles : SerializedMonoBehaviour
 	/// </summary>
 	void FillForDb (IGoogle2uDB db, string dbName, string language, FileInfos languageFileInfos, Action<FileInfos, string> addFileAction)
 	{
+		// A table whose object lacks the database component has no rows to add.
+		if (db == null) {
+			return;
+		}
+
 		if (!maxIds.ContainsKey(db)) {
 			maxIds.Add(db, MaxMediaId);
 		}

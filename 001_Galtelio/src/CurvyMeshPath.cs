@@ -65,13 +65,14 @@ public class CurvyMeshPath : MonoBehaviour
 
         yield return new WaitForSeconds(Delay);
 
-        // When Time is 0 or less the loop never runs and the fade stays at 0.
+        // When Time is 0 or less the loop never runs and the fade goes straight to its end.
         for (float anim = 0; anim < Time; anim += UnityEngine.Time.deltaTime)
         {
             SetFloat(StepFadeName, Mathf.Lerp(0, Steps + 1, anim / Time));
 
             yield return null;
         }
+        SetFloat(StepFadeName, Steps + 1);
     }
 
     private void SetFloat(string name, float value)

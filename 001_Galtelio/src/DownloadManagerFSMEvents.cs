@@ -85,6 +85,11 @@ public class DownloadManagerFSMEvents : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        UnListen();
+    }
+
     public void SendEvent(string name)
     {
         if (targetFSM == null) return;   /* nothing to send to ... */

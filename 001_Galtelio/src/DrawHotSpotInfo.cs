@@ -12,6 +12,11 @@ public class DrawHotSpotInfo : MonoBehaviour
         Hotspot.StufeChanged += Stufe;
     }
 
+    void OnDestroy()
+    {
+        Hotspot.StufeChanged -= Stufe;
+    }
+
     void Stufe(int index, string scene, bool instant)
     {
         Debug.Log("Stufe Changed:" + index + " scene:" + scene);

@@ -75,6 +75,13 @@ public class MeshStreamerLODGroup : MonoBehaviour
         {
             group.Dispose();
         }
+
+        // A group that holds or awaits its meshes gives up its share of the bundle. A manager
+        // already gone with the scene is not made again.
+        if (WantsVisible && FindObjectOfType<MeshStreamerManager>() != null)
+        {
+            MeshStreamerManager.Instance.RemoveAssetsRequest<Mesh>(AssetBundleName, this, AssetsFinished);
+        }
     }
 
     /// <summary>

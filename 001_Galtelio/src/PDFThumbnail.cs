@@ -26,7 +26,8 @@ public class PDFThumbnail : MonoBehaviour
             Paroxe.PdfRenderer.PDFRenderer renderer = new Paroxe.PdfRenderer.PDFRenderer();
 
             // Renders at the widget's pixel size. The page index wraps, so page 7 of a 5-page
-            // document renders page 2.
+            // document renders page 2. The texture of an earlier draw is freed first.
+            Destroy(tex);
             tex = renderer.RenderPageToTexture(
                 doc.GetPage(m_Page % pageCount),
                 target.width,

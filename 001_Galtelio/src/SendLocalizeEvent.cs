@@ -54,11 +54,9 @@ public class SendLocalizeEvent : MonoBehaviour
 		}
 
 		if (SetGlobalLanguage) {
-			// If the global variable is missing, this returns early, so TriggerLocalize is
-			// skipped, although the preference has already been saved.
+			// A missing global variable is only warned about; the texts are still relocalized.
 			if(!FsmVariables.GlobalVariables.Contains(GlobalLanguageName)){
 				Debug.LogWarning("No Global Segment Name");
-				return;
 			}
 			var globalLanguage = FsmVariables.GlobalVariables.GetFsmString (GlobalLanguageName);
 			if (globalLanguage != null) {

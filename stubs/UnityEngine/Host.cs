@@ -37,6 +37,8 @@ namespace UnityEngine
 
         public static string ActiveSceneName = "Main";
 
+        internal static bool InOnGui;
+
         internal static IEnumerable<GameObject> SceneObjects { get { return objects.Where(g => !g.destroyed).ToArray(); } }
         internal static void Register(GameObject go) { objects.Add(go); }
 
@@ -58,7 +60,9 @@ namespace UnityEngine
                 RunStarts();
                 foreach (var b in Live()) if (b.started) Invoke(b, "LateUpdate", null);
                 GuiLabels.Clear();
+                InOnGui = true;
                 foreach (var b in Live()) if (b.started) Invoke(b, "OnGUI", null);
+                InOnGui = false;
                 RunCoroutines(true);
                 foreach (var d in timedDestroys.Where(d => d.Key <= Time.timeAsDouble + 1e-6).ToArray())
                 {
@@ -68,7 +72,7 @@ namespace UnityEngine
             }
             finally
             {
-                inFrame = false;
+                inFrame = InOnGui = false;
             }
             foreach (var o in pendingDestroys.ToArray()) DestroyNow(o);
             pendingDestroys.Clear();

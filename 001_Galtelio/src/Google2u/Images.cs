@@ -1354,7 +1354,7 @@ namespace Google2u
 				// loading, makes the list indexer throw ArgumentOutOfRangeException.
 				returnValue = Rows[(int)in_RowID];
 			}
-			catch(System.Collections.Generic.KeyNotFoundException caughtException)
+			catch(System.ArgumentOutOfRangeException caughtException)
 			{
 
 				UnityEngine.Debug.LogWarning(in_RowID + " not found: " + caughtException.Message);
@@ -1378,7 +1378,7 @@ namespace Google2u
 				// Rows must hold at least ordinal + 1 rows.
 				returnValue = Rows[(int)in_RowID];
 			}
-			catch(System.Collections.Generic.KeyNotFoundException caughtException)
+			catch(System.ArgumentOutOfRangeException caughtException)
 			{
 
 				UnityEngine.Debug.LogWarning(in_RowID + " not found: " + caughtException.Message);

@@ -904,7 +904,7 @@ namespace Google2u
 			{
 				__row = Rows[(int)in_RowID];
 			}
-			catch (System.Collections.Generic.KeyNotFoundException __exception)
+			catch (System.ArgumentOutOfRangeException __exception)
 			{
 				UnityEngine.Debug.LogWarning( in_RowID + " not found: " + __exception.Message);
 			}	
@@ -922,7 +922,7 @@ namespace Google2u
 			{
 				__row = Rows[(int)in_RowID];
 			}
-			catch (System.Collections.Generic.KeyNotFoundException __exception)
+			catch (System.ArgumentOutOfRangeException __exception)
 			{
 				UnityEngine.Debug.LogWarning( in_RowID + " not found: " + __exception.Message);
 			}

@@ -55,17 +55,19 @@ namespace Slate.ActionClips
         // When not looping, the time runs through Curve before it reaches the animator. The time
         // becomes a fraction of the clip's duration, the curve reshapes that fraction, and the
         // result is scaled to the animation length. With clipOffset 0, time 1 in a 4 s clip gives
-        // 0.25. A linear curve and a 2 s animation then give 0.5 s.
-        percentage = Mathf.Clamp01((time + clipOffset) / (endTime - startTime));
+        // 0.25. A linear curve and a 2 s animation then give 0.5 s. The blends follow the clip's
+        // own time.
+        float weight = GetClipWeight(time);
+        percentage = Mathf.Clamp01((time - clipOffset) / (endTime - startTime));
 
         time = Mathf.Lerp(0, animationClip.length, Curve.Evaluate(percentage));
 
         // percentage is overwritten here, so after an update it holds the previous-time fraction.
-        percentage = Mathf.Clamp01((previousTime + clipOffset) / (endTime - startTime));
+        percentage = Mathf.Clamp01((previousTime - clipOffset) / (endTime - startTime));
 
         previousTime = Mathf.Lerp(0, animationClip.length, Curve.Evaluate(percentage));
 
-        track.UpdateClip(this, time, previousTime, GetClipWeight(time));
+        track.UpdateClip(this, time, previousTime, weight);
       }
     }
 

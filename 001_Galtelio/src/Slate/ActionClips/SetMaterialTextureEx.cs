@@ -16,7 +16,7 @@ namespace Slate.ActionClips
         /// <summary>
         /// Used only when TextureSelectionType is Name.
         /// </summary>
-        public string TextureName = "_MainTexture";
+        public string TextureName = "_MainTex";
 
         private Texture before;
         private Material sharedMat;
@@ -128,12 +128,12 @@ namespace Slate.ActionClips
         void DoSet()
         {
             // Instance mode clones the shared material and swaps the clone in, so the shared asset
-            // stays unchanged. Shared mode writes straight into the shared material and remembers
+            // stays unchanged; with no material selected there is nothing to clone. Shared mode writes straight into the shared material and remembers
             // the previous texture for the reset.
             if (TargetMaterialType == TargetTypes.Instance)
             {
                 sharedMat = TargetMaterial;
-                instanceMat = Instantiate(sharedMat);
+                instanceMat = sharedMat != null ? Instantiate(sharedMat) : null;
                 TargetMaterial = instanceMat;
             }
             else

@@ -84,6 +84,7 @@ namespace HutongGames.PlayMaker.Actions
             bool bol = applyExpensiveChanges.Value;
 
             QualitySettings.SetQualityLevel(index, bol);
+            Finish();
         }
     }
 }
