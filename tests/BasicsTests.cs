@@ -84,6 +84,8 @@ public class BasicsTests : SceneTest
         Host.Frames(1, 0.25f);
         anim.Hide();
         Assert.Equal(0.75f, anim.CurrentPercentage);
+        anim.Show();
+        Assert.Equal(0.25f, anim.CurrentPercentage);
 
         var hidden = new GameObject("Hidden");
         hidden.SetActive(false);

@@ -162,6 +162,10 @@ public class VRTests : SceneTest
 		Assert.Same(toB, a.GeneratedLinesNew.Single().Line);
 		Assert.Equal(b.transform.position, toB.points[2].position);
 		Assert.Equal(new[] { toB }, a.LinesHolder.GetComponentsInChildren<OpenGlLines>());
+
+		a.CreateLines();
+		Assert.Equal(a.LinesHolder.GetComponentsInChildren<OpenGlLines>(), a.GeneratedLinesNew.Select(l => l.Line));
+		Assert.Equal(b.transform.position, a.GeneratedLinesNew.Single().Line.points[2].position);
 	}
 
 	[Fact]

@@ -403,7 +403,9 @@ public class VRSelectable : MonoBehaviour
 		}
 		if (item.LinesHolder != null && deleteAll)
 		{
+			// The holder takes its lines with it, so their entries go too.
 			GameObject.DestroyImmediate(item.LinesHolder);
+			item.GeneratedLinesNew.Clear();
 		}
 		if (item.LinesHolder == null)
 		{
@@ -490,6 +492,9 @@ public class VRSelectable : MonoBehaviour
 		pointsTrans.position = Vector3.zero;
 		line = pointsTrans.gameObject.GetComponent<OpenGlLines>();
 
+		// Set here too, since the line's Awake does not run when the context menu calls this in
+		// the editor.
+		line.MoveTarget = pointsTrans;
 		line.MoveTarget.transform.localPosition = Vector3.zero;
 		line.points = new List<Transform>();
 		obj = new GameObject("Point1").transform;

@@ -177,8 +177,10 @@ public class ValueAnimation : MonoBehaviour
 
 	public void Show(UnityAction callback)
 	{
-		// Emits the curve's value at full progress before SHOW resets progress to 0.
-		UpdatePercentage(0, OutCurve);
+		// Emits the curve's value at full progress before SHOW resets progress to 0. A hide under
+		// way is reversed from where it is instead.
+		if(State != States.HIDE)
+			UpdatePercentage(0, OutCurve);
 		SetState(States.SHOW);
 		internalCallback = callback;
 	}
