@@ -72,7 +72,7 @@ namespace UnityEngine
             }
             finally
             {
-                inFrame = InOnGui = false;
+                inFrame = false;
             }
             foreach (var o in pendingDestroys.ToArray()) DestroyNow(o);
             pendingDestroys.Clear();

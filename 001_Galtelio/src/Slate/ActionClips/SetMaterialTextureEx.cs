@@ -128,8 +128,9 @@ namespace Slate.ActionClips
         void DoSet()
         {
             // Instance mode clones the shared material and swaps the clone in, so the shared asset
-            // stays unchanged; with no material selected there is nothing to clone. Shared mode writes straight into the shared material and remembers
-            // the previous texture for the reset.
+            // stays unchanged; with no material selected there is nothing to clone. Shared mode
+            // writes straight into the shared material and remembers the previous texture for the
+            // reset.
             if (TargetMaterialType == TargetTypes.Instance)
             {
                 sharedMat = TargetMaterial;
