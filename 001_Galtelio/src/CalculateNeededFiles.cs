@@ -236,39 +236,39 @@ public class CalculateNeededFiles : SerializedMonoBehaviour
 			hasThumbs.Add(db, true);
 		}
 
-		string langThumb = null, fileName = null, productThumb = null, fullFile = null, product = null;
+		string thumb = null, rowId = null, fileName = null, fullFile = null, product = null;
 		bool inLanguage = false, inProduct = false;
 
 		FileInfos productInfos;
 		int max = maxIds[db];
 		if (db != null) {
 			for (int i = 1; i <= max; i++) {
-				fileName = "ID" + i;
-				if (!GetDataByRowAndColumn.TryGetValue (db, dbName, "Name", fileName, ref productThumb)) {
+				rowId = "ID" + i;
+				if (!GetDataByRowAndColumn.TryGetValue (db, dbName, "Name", rowId, ref fileName)) {
 					maxIds [db] = i - 1;
 					break;
 				}
 
-				langThumb = "";
+				thumb = "";
 				// If the first row has no Thumb column, thumbs are never looked up again for this
-				// table; langThumb then stays empty, and only Name is used.
-				if (hasThumbs[db] && !GetDataByRowAndColumn.TryGetValue (db, dbName, "Thumb", fileName, ref langThumb)) {
+				// table; thumb then stays empty, and only Name is used.
+				if (hasThumbs[db] && !GetDataByRowAndColumn.TryGetValue (db, dbName, "Thumb", rowId, ref thumb)) {
 					hasThumbs[db] = false;
 				}
 
-				if (string.IsNullOrEmpty(langThumb)) {
-					fullFile = productThumb;
+				if (string.IsNullOrEmpty(thumb)) {
+					fullFile = fileName;
 				} else {
 					// Entries are stored as "thumb;name", or just the name when there is no thumb.
-					fullFile = langThumb + ";" + productThumb;
+					fullFile = thumb + ";" + fileName;
 				}
 
 				addFileAction(AllFileInfos, fullFile);
 
-				// langThumb is reused as a scratch cell, after fullFile has already been built
+				// thumb is reused as a scratch cell, after fullFile has already been built
 				// from it.
-				if (GetDataByRowAndColumn.TryGetValue (db, dbName, language, fileName, ref langThumb)) {
-					if (bool.TryParse (langThumb, out inLanguage) && inLanguage) {
+				if (GetDataByRowAndColumn.TryGetValue (db, dbName, language, rowId, ref thumb)) {
+					if (bool.TryParse (thumb, out inLanguage) && inLanguage) {
 						addFileAction(languageFileInfos, fullFile);	
 					}
 				}
@@ -290,8 +290,8 @@ public class CalculateNeededFiles : SerializedMonoBehaviour
 
 					// The first product column that is missing caps maxProducts for all later rows
 					// and tables. Cells that do not parse as a bool are ignored.
-					if (GetDataByRowAndColumn.TryGetValue (db, dbName, product, fileName, ref langThumb)) {
-						if (bool.TryParse (langThumb, out inProduct)) {
+					if (GetDataByRowAndColumn.TryGetValue (db, dbName, product, rowId, ref thumb)) {
+						if (bool.TryParse (thumb, out inProduct)) {
 
 							if (inProduct) {
 								addFileAction(productInfos, fullFile);

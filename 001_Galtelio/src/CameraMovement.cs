@@ -18,9 +18,9 @@ public class CameraMovement : MonoBehaviour {
 
     bool mouseDown;
     Plane groundPlane;
-    RaycastHit _hit_;
-    float _hitDistance_;
-    Ray _ray_;
+    RaycastHit hit;
+    float hitDistance;
+    Ray mouseRay;
     public Vector3 mouseMovement;
 
 	void Start () {
@@ -47,18 +47,18 @@ public class CameraMovement : MonoBehaviour {
         target = null;
         animate = true;
         // Resets the counter that lets two clicks stop the return animation.
-        clicking = 0;
+        clickCount = 0;
 
     }
 
 
     Vector3 computeWorldPosition()
     {
-        _ray_ = GetComponent<Camera>().ScreenPointToRay(Input.mousePosition);
+        mouseRay = GetComponent<Camera>().ScreenPointToRay(Input.mousePosition);
         // The hit is not checked: a ray that misses the y=0 plane gives a distance of 0 and
         // returns the ray origin.
-        groundPlane.Raycast(_ray_, out _hitDistance_);
-        return _ray_.GetPoint(_hitDistance_);
+        groundPlane.Raycast(mouseRay, out hitDistance);
+        return mouseRay.GetPoint(hitDistance);
     }
 
     void GetBrowserTarget(ObjectSwitchObject product)
@@ -69,7 +69,7 @@ public class CameraMovement : MonoBehaviour {
 
 
     // Update is called once per frame
-    private int clicking;
+    private int clickCount;
     void Update()
     {
 
@@ -153,10 +153,10 @@ public class CameraMovement : MonoBehaviour {
 
                         if (Input.GetMouseButtonDown(0))
                         {
-                            clicking++;
+                            clickCount++;
                             // While the return animation runs, the second click stops it so the
                             // user can pan right away.
-                            if (clicking == 2)
+                            if (clickCount == 2)
                             {
                                 animate = false;
                             }

@@ -5,35 +5,33 @@ using System.Collections;
 
 public class ImageLoaderAsync : MonoBehaviour
 {
-    public void StartLoading(ResourceLoadTextAsset thing)
+    public void StartLoading(ResourceLoadTextAsset action)
     {
-        StartCoroutine(LoadImageAsync(thing));
+        StartCoroutine(LoadImageAsync(action));
     }
 
     /// <summary>
     /// Decodes an image stored as TextAsset bytes. End is always called one frame later, with false
     /// if the asset is missing or Unity throws.
     /// </summary>
-    private IEnumerator LoadImageAsync(ResourceLoadTextAsset thing)
+    private IEnumerator LoadImageAsync(ResourceLoadTextAsset action)
     {
 
-        bool _loadImageSuccess = false;
+        bool loadImageSuccess = false;
         try
         {
-            TextAsset textAsset = null;
-
-            textAsset = UnityEngine.Resources.Load(thing.assetPath.Value) as TextAsset;
+            TextAsset textAsset = UnityEngine.Resources.Load(action.assetPath.Value) as TextAsset;
 
             if (textAsset != null)
             {
                 // LoadImage resizes this 1x1 texture to the image's own size.
                 Texture2D tex = new Texture2D(1, 1);
-                tex.name = thing.assetPath.Value;
+                tex.name = action.assetPath.Value;
                 tex.LoadImage(textAsset.bytes);
-                thing.storeAsset.Value = tex;
+                action.storeAsset.Value = tex;
                 // The raw bytes are released once decoded into the texture.
                 UnityEngine.Resources.UnloadAsset(textAsset);
-                _loadImageSuccess = true;
+                loadImageSuccess = true;
             }
         }
         catch (UnityException e)
@@ -44,7 +42,7 @@ public class ImageLoaderAsync : MonoBehaviour
 
         yield return null;
 
-        thing.End(_loadImageSuccess);
+        action.End(loadImageSuccess);
 
     }
 

@@ -3,14 +3,14 @@ using UnityEngine;
 [ExecuteInEditMode]
 public class MeshHere : MonoBehaviour 
 {
-    MeshFilter mesh;
+    MeshFilter meshFilter;
     void OnGUI()
     {
         // The filter is cached on first draw. In edit mode, this labels the mesh in the Game view.
-        if (mesh == null)
-            mesh = GetComponent<MeshFilter>();
+        if (meshFilter == null)
+            meshFilter = GetComponent<MeshFilter>();
 
-        if (mesh != null && mesh.sharedMesh != null)
-            GUILayout.Label("Mesh:'" + mesh.sharedMesh.name + "' Is Here");
+        if (meshFilter != null && meshFilter.sharedMesh != null)
+            GUILayout.Label("Mesh:'" + meshFilter.sharedMesh.name + "' Is Here");
     }
 }

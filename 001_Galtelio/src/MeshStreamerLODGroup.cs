@@ -60,7 +60,7 @@ public class MeshStreamerLODGroup : MonoBehaviour
 	    spheres = new BoundingSphere[1];
 	    spheres[0] = new BoundingSphere(bounds.center + transform.position, SphereSize);
         group.SetBoundingSpheres(spheres);
-        group.SetBoundingSphereCount(1);
+        group.SetBoundingSphereCount(spheres.Length);
 	}
 
     public void SetCamera(Camera camera)
@@ -150,7 +150,7 @@ public class MeshStreamerLODGroup : MonoBehaviour
         }
     }
 
-    bool IsRenderered()
+    bool IsRendered()
     {
         bool visible = false;
 

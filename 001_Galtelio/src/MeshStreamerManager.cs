@@ -29,7 +29,7 @@ public class MeshStreamerManager : MonoBehaviour
     {
         get
         {
-            // If _instance hasn't been set yet, we grab it from the scene!
+            // If instance hasn't been set yet, we grab it from the scene!
             // This will only happen the first time this reference is used.
             if (instance == null)
                 instance = FindObjectOfType<MeshStreamerManager>();
@@ -145,7 +145,7 @@ public class MeshStreamerManager : MonoBehaviour
     /// </summary>
     void Update()
     {
-        Remove.Clear();
+        keysToRemove.Clear();
 
         RequestedAssetBundles.ForEach((m) =>
         {
@@ -153,13 +153,13 @@ public class MeshStreamerManager : MonoBehaviour
             if (m.Value.IsDone)
             {
                 Log(m.Key + " Finished Loading");
-                Remove.Add(m.Key);
+                keysToRemove.Add(m.Key);
             }
         });
 
         // The ContainsKey checks skip names already loaded, so Add cannot throw on a duplicate
         // key.
-        Remove.ForEach((m) =>
+        keysToRemove.ForEach((m) =>
         {
             if (IsRequested(m) && !IsLoaded(m))
             {
@@ -167,10 +167,10 @@ public class MeshStreamerManager : MonoBehaviour
                 RequestedAssetBundles.Remove(m);
             }
         });
-        Remove.Clear();
+        keysToRemove.Clear();
 
-        // Removal is collected in Remove and done after the loop because the dictionary cannot
-        // change while it is being enumerated.
+        // Removal is collected in keysToRemove and done after the loop because the dictionary
+        // cannot change while it is being enumerated.
         LoadedAssetBundles.ForEach((m) =>
         {
             // A bundle whose load failed has no live request and counts as unused, so it is
@@ -179,11 +179,11 @@ public class MeshStreamerManager : MonoBehaviour
             {
                 Log(m.Key + " Unloaded");
                 m.Value.Unload(true);
-                Remove.Add(m.Key);
+                keysToRemove.Add(m.Key);
             }
         });
 
-        Remove.ForEach((m) =>
+        keysToRemove.ForEach((m) =>
         {
             LoadedAssetBundles.Remove(m);
         });
@@ -193,7 +193,7 @@ public class MeshStreamerManager : MonoBehaviour
             m.Value.UpdateRequests();
         });
     }
-    List<string> Remove = new List<string>();
+    List<string> keysToRemove = new List<string>();
 
     [Serializable]
     public class AssetBundleLoadRequest
@@ -340,32 +340,32 @@ public class MeshStreamerManager : MonoBehaviour
         /// </summary>
         public void GetAssetsOfType<T>(Action<T[]> callback) where T : UnityEngine.Object
         {
-            var type = assetRequests.FirstOrDefault<KeyValuePair<Type, AssetRequest>>((m) =>
+            var assetRequest = assetRequests.FirstOrDefault<KeyValuePair<Type, AssetRequest>>((m) =>
             {
                 return m.Key == typeof(T);
             }).Value;
 
-            if (type == null)
+            if (assetRequest == null)
             {
-                type = new AssetRequest<T>();
-                assetRequests.Add(typeof(T), type);
+                assetRequest = new AssetRequest<T>();
+                assetRequests.Add(typeof(T), assetRequest);
             }
 
-            (type as AssetRequest<T>).AddCallback(callback);
+            (assetRequest as AssetRequest<T>).AddCallback(callback);
         }
 
         public void RemoveAssetsRequest<T>(UnityEngine.Object sender, Action<T[]> callback) where T : UnityEngine.Object
         {
             RemoveUser(sender);
 
-            var type = assetRequests.FirstOrDefault<KeyValuePair<Type, AssetRequest>>((m) =>
+            var assetRequest = assetRequests.FirstOrDefault<KeyValuePair<Type, AssetRequest>>((m) =>
             {
                 return m.Key == typeof(T);
             }).Value;
 
-            if (type != null)
+            if (assetRequest != null)
             {
-                (type as AssetRequest<T>).RemoveCallback(callback);
+                (assetRequest as AssetRequest<T>).RemoveCallback(callback);
             }
         }
 

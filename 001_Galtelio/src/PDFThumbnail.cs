@@ -11,8 +11,7 @@ public class PDFThumbnail : MonoBehaviour
 
     public void DrawThumbnail()
     {
-        string downloadPath = "";
-        downloadPath = string.Format("{0}/{1}", Application.streamingAssetsPath, "Download");
+        string downloadPath = string.Format("{0}/{1}", Application.streamingAssetsPath, "Download");
         // Every "../" is removed before the name is joined to StreamingAssets/Download.
         FullPath = string.Format("{0}/{1}", downloadPath, FilePath.Replace("../", ""));
         // If the file is missing, the target texture is left unchanged.
