@@ -20,10 +20,8 @@ public class BrowserCameraBorderCalculator : MonoBehaviour
     /// </summary>
     public void DoCalculation()
     {
-        int counter = 0;
-
         // Starts at -1, so the result is one less than the number of active children.
-        counter = -1;
+        int counter = -1;
         for (int i = 0; i < TargetGrid.Childs.Count; i++)
         {
             if (TargetGrid.Childs[i] != null && TargetGrid.Childs[i].gameObject.activeSelf)

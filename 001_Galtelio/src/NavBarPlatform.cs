@@ -40,12 +40,12 @@ public class NavBarPlatform : MonoBehaviour
 				var p = Move [i].localPosition + MoveAmount;
 				Move [i].localPosition = p;
 
-				var t = Move [i].GetComponent<PlayMakerFSM> ();
-				if (t != null) {
+				var fsm = Move [i].GetComponent<PlayMakerFSM> ();
+				if (fsm != null) {
 					// The FSM's on and off positions are rebuilt from the shifted position, so its
 					// animation starts from the new layout rather than the old one.
-					t.FsmVariables.GetFsmVector3 ("offPos").Value = p + OffDiff;
-					t.FsmVariables.GetFsmVector3 ("OnPos").Value =  p + OnDiff;
+					fsm.FsmVariables.GetFsmVector3 ("offPos").Value = p + OffDiff;
+					fsm.FsmVariables.GetFsmVector3 ("OnPos").Value =  p + OnDiff;
 				}
 			}
 		}

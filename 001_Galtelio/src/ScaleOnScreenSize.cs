@@ -10,7 +10,7 @@ public class ScaleOnScreenSize : MonoBehaviour
 
 	void Awake()
 	{
-		if(!(bool)uiroot){
+		if(!uiroot){
 			uiroot = FindObjectOfType<UIRoot>();
 		}
 		UpdateScale();

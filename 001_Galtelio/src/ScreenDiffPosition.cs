@@ -35,8 +35,7 @@ public class ScreenDiffPosition : MonoBehaviour {
 		// 1.778-1.333=0.444.
 		var diff = (fraction - screenFraction);
 
-		var v = DefaultPos + PosDiffMult * diff;
-		transform.localPosition = v;
+		transform.localPosition = DefaultPos + PosDiffMult * diff;
 
 		// In play mode the position is applied once and the component then turns itself off. In
 		// the editor it keeps updating.

@@ -9,11 +9,11 @@ public class ScrollPanelVerticalConstrain : MonoBehaviour
 
 	void Start () 
 	{
-		if (!(bool)scrollView) {
+		if (!scrollView) {
 			scrollView = GetComponent<UIScrollView> ();
 		}
 
-		if (!(bool)panel) {
+		if (!panel) {
 			panel = GetComponent<UIPanel> ();
 		}
 

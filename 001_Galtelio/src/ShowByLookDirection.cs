@@ -19,7 +19,7 @@ public class ShowByLookDirection : MonoBehaviour
 		dot = Vector3.Dot(transform.TransformDirection(Vector3.forward), OtherTarget.position - transform.position);
 	}
 
-	void UpdateVisiblity(float value)
+	void UpdateVisibility(float value)
 	{
 
 	}

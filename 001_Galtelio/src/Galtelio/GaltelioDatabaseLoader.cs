@@ -12,7 +12,7 @@ namespace Galtelio {
     public class GaltelioDatabaseLoader : MonoBehaviour {
         [SerializeField] private string JsonFileName;
 
-        GaltelioDocument galteLioDocument;
+        GaltelioDocument galtelioDocument;
         public Dictionary<string, GaltelioDatabaseTable> Databases;
         
 
@@ -26,8 +26,8 @@ namespace Galtelio {
         }
 
         private void LoadDocument() {
-            galteLioDocument = JsonConvert.DeserializeObject<GaltelioDocument>(File.ReadAllText(Path.Combine(Application.streamingAssetsPath, JsonFileName)));
-            CreateDatabase(galteLioDocument);
+            galtelioDocument = JsonConvert.DeserializeObject<GaltelioDocument>(File.ReadAllText(Path.Combine(Application.streamingAssetsPath, JsonFileName)));
+            CreateDatabase(galtelioDocument);
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ namespace Galtelio {
         /// </summary>
         private void CreateDatabase(GaltelioDocument document) {
             Databases = new Dictionary<string, GaltelioDatabaseTable>();
-            foreach (GaltelioSheet galteLioSheet in document.Sheets) {
-                Databases.Add(galteLioSheet.Name,new GaltelioDatabaseTable(galteLioSheet));                
+            foreach (GaltelioSheet galtelioSheet in document.Sheets) {
+                Databases.Add(galtelioSheet.Name,new GaltelioDatabaseTable(galtelioSheet));                
             }
         }
     }

@@ -12,18 +12,18 @@ namespace Galtelio {
         public List<string> FieldNames;
         public Dictionary<string, GaltelioEntry> Entries;
 
-        public GaltelioDatabaseTable(GaltelioSheet galteLioSheet) {
-            Name = galteLioSheet.Name;
-            FieldNames = galteLioSheet.ColNames;
+        public GaltelioDatabaseTable(GaltelioSheet galtelioSheet) {
+            Name = galtelioSheet.Name;
+            FieldNames = galtelioSheet.ColNames;
             Entries = new Dictionary<string, GaltelioEntry>();
-            foreach (GaltelioSheetRow galteLioSheetRow in galteLioSheet.Rows) {
+            foreach (GaltelioSheetRow galtelioSheetRow in galtelioSheet.Rows) {
                 // A failing row is logged with its JSON and skipped, so the rest of the sheet
                 // still loads. Causes include a repeated or null Id, or more cells than column
                 // names.
                 try {
-                    Entries.Add(galteLioSheetRow.Id, new GaltelioEntry(FieldNames, galteLioSheetRow, Name));
+                    Entries.Add(galtelioSheetRow.Id, new GaltelioEntry(FieldNames, galtelioSheetRow, Name));
                 } catch (Exception e) {
-                    UnityEngine.Debug.LogError(e.Message + "Sheet " + galteLioSheet.Name + " Row: " +JsonConvert.SerializeObject(galteLioSheetRow));
+                    UnityEngine.Debug.LogError(e.Message + "Sheet " + galtelioSheet.Name + " Row: " +JsonConvert.SerializeObject(galtelioSheetRow));
                 }
             }
         }

@@ -11,14 +11,14 @@ namespace Galtelio {
         public string Id;
         public Dictionary<string, string> Fields;
 
-        public GaltelioEntry(List<string> fieldNames, GaltelioSheetRow galteLioSheetRow, string sheet) {
+        public GaltelioEntry(List<string> fieldNames, GaltelioSheetRow galtelioSheetRow, string sheet) {
             Sheet = sheet;
-            Id = galteLioSheetRow.Id;
+            Id = galtelioSheetRow.Id;
             Fields = new Dictionary<string, string>();
             // Cells pair with names by position. Fewer cells leave later columns absent; more
             // cells, or a repeated column name, throw.
-            for (int i = 0; i < galteLioSheetRow.Cols.Count; i++) {
-                Fields.Add(fieldNames[i], galteLioSheetRow.Cols[i]);
+            for (int i = 0; i < galtelioSheetRow.Cols.Count; i++) {
+                Fields.Add(fieldNames[i], galtelioSheetRow.Cols[i]);
             }
         }
 

@@ -17,7 +17,7 @@ namespace VirtualShowroom.Settings {
         /// Index-aligned with the dropdown options, plus one trailing default Resolution that has
         /// no option of its own.
         /// </summary>
-        private List<Resolution> filteredres = new List<Resolution>();
+        private List<Resolution> filteredResolutions = new List<Resolution>();
 
         private bool fullscreen;
 
@@ -37,7 +37,7 @@ namespace VirtualShowroom.Settings {
 
         private void SetFullScreenSettings() {
             fullscreen = Screen.fullScreen;
-            UpdateFullscreenText();
+            UpdateFullscreenCheckbox();
         }
 
         private void SetGraphicsSettings() {
@@ -54,17 +54,17 @@ namespace VirtualShowroom.Settings {
                 bool hasHigherHz = resolutions.Any(r => r.width == res.width && r.height == res.height && r.refreshRate > res.refreshRate);
             
                 if (!hasHigherHz) {
-                    filteredres.Add(res);
+                    filteredResolutions.Add(res);
                 }
             }
 
-            List<string> options = filteredres.Select(res => res.width + "x" + res.height).ToList();
+            List<string> options = filteredResolutions.Select(res => res.width + "x" + res.height).ToList();
             // Added after the options are built. When the current size is not listed, the search
             // below counts past it, e.g. 3 options give 4, and entry 0 is selected.
-            filteredres.Add(new Resolution());
+            filteredResolutions.Add(new Resolution());
             resolutionDropdown.AddOptions(options);
             // Position of the first entry that matches the current screen size.
-            int currentIndex = filteredres.TakeWhile(r => r.width != Screen.width || r.height != Screen.height).Count();
+            int currentIndex = filteredResolutions.TakeWhile(r => r.width != Screen.width || r.height != Screen.height).Count();
             if (currentIndex > options.Count()) { 
                 resolutionDropdown.value = 0;
             } else {
@@ -72,9 +72,9 @@ namespace VirtualShowroom.Settings {
             }
         }
 
-        private void OnResolutionChange(int res) {
-            // res is a dropdown index. The current full-screen mode is kept.
-            Screen.SetResolution(filteredres[res].width, filteredres[res].height, Screen.fullScreenMode);
+        private void OnResolutionChange(int index) {
+            // The current full-screen mode is kept.
+            Screen.SetResolution(filteredResolutions[index].width, filteredResolutions[index].height, Screen.fullScreenMode);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace VirtualShowroom.Settings {
             // With the first entry selected, going full screen uses that entry's size instead of
             // the current window size.
             if (resolutionDropdown.value == 0 && fullscreen) {
-                Screen.SetResolution(filteredres[0].width, filteredres[0].height, FullScreenMode.ExclusiveFullScreen);
+                Screen.SetResolution(filteredResolutions[0].width, filteredResolutions[0].height, FullScreenMode.ExclusiveFullScreen);
             } else if (resolutionDropdown.value != 0 && fullscreen) {
                 Screen.SetResolution(Screen.width, Screen.height, FullScreenMode.ExclusiveFullScreen);
             } else {
@@ -93,10 +93,10 @@ namespace VirtualShowroom.Settings {
                 Screen.SetResolution(Screen.width, Screen.height, FullScreenMode.Windowed);
 
             }
-            UpdateFullscreenText();
+            UpdateFullscreenCheckbox();
         }
 
-        private void UpdateFullscreenText() {
+        private void UpdateFullscreenCheckbox() {
             checkbox.IsOn = fullscreen;
         }
 

@@ -33,28 +33,28 @@ namespace HutongGames.PlayMaker.Actions
 
 				// Each touch is given its mean distance to every other touch, and the spread is
 				// the average of these means.
-				foreach (UnityEngine.Touch toch in UnityEngine.Input.touches) {
+				foreach (UnityEngine.Touch touch in UnityEngine.Input.touches) {
 					float nDistance = 0;
-					foreach (UnityEngine.Touch toch2 in UnityEngine.Input.touches) {
+					foreach (UnityEngine.Touch otherTouch in UnityEngine.Input.touches) {
 						// Touch is a struct, so this compares by value and relies on two touches
 						// never being equal in every field.
-						if (!toch.Equals (toch2)) {
-							UnityEngine.Vector2 delano1 = toch.position;
-							UnityEngine.Vector2 delano2 = toch2.position;
+						if (!touch.Equals (otherTouch)) {
+							UnityEngine.Vector2 position = touch.position;
+							UnityEngine.Vector2 otherPosition = otherTouch.position;
 							if (normalized) {
-								delano1.x /= UnityEngine.Screen.width;
-								delano1.y /= UnityEngine.Screen.height;
+								position.x /= UnityEngine.Screen.width;
+								position.y /= UnityEngine.Screen.height;
 
-								delano2.x /= UnityEngine.Screen.width;
-								delano2.y /= UnityEngine.Screen.height;
+								otherPosition.x /= UnityEngine.Screen.width;
+								otherPosition.y /= UnityEngine.Screen.height;
 							}
-							nDistance += UnityEngine.Vector2.Distance (delano1, delano2);
+							nDistance += UnityEngine.Vector2.Distance (position, otherPosition);
 						}
 					}
 					// touchCount is at least 2 here, so the divisor is never zero.
 					nDistance /= UnityEngine.Input.touchCount - 1;
 					nDistanceSum += nDistance;
-					posSum += new UnityEngine.Vector3 (toch.position.x, toch.position.y, 0);
+					posSum += new UnityEngine.Vector3 (touch.position.x, touch.position.y, 0);
 				}
 				nDistanceSum /= UnityEngine.Input.touchCount;
 				posSum /= UnityEngine.Input.touchCount;

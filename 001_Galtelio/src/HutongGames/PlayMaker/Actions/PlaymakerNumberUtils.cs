@@ -80,10 +80,7 @@ namespace HutongGames.PlayMaker.Actions
         /// </summary>
         public override void OnEnter()
         {
-            int index = levelIndex.Value;
-            bool bol = applyExpensiveChanges.Value;
-
-            QualitySettings.SetQualityLevel(index, bol);
+            QualitySettings.SetQualityLevel(levelIndex.Value, applyExpensiveChanges.Value);
             Finish();
         }
     }
