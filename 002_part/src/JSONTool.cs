@@ -16,7 +16,6 @@ public class JSONTool : MonoBehaviour
     /// </summary>
     public void Reset()
     {
-        jsonObj = null;
         jsonObj = new JSONClass();
     }
 

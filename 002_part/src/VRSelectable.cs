@@ -131,13 +131,13 @@ public class VRSelectable : MonoBehaviour
 		/// Expects at least three points: start offset, end offset, then the end point itself;
 		/// shorter lines keep their positions.
 		/// </summary>
-		public void Update(Vector3 LineDiff)
+		public void Update(Vector3 lineDiff)
 		{
 			Line.MoveTarget.transform.localPosition = Vector3.zero;
 			if (Line.points.Count >= 3)
 			{
-				Line.points[0].position = From.transform.position + LineDiff;
-				Line.points[Line.points.Count - 2].position = To.transform.position + LineDiff;
+				Line.points[0].position = From.transform.position + lineDiff;
+				Line.points[Line.points.Count - 2].position = To.transform.position + lineDiff;
 				Line.points[Line.points.Count - 1].position = To.transform.position;
 			}
 		}
@@ -299,12 +299,12 @@ public class VRSelectable : MonoBehaviour
 
 				// Arrowhead sits three quarters of the way toward the target, with barbs swept
 				// back one unit along the line.
-				Vector3 half = transform.position + (InRangeSelectables[i].transform.position - transform.position) * 0.75f;
+				Vector3 arrowHead = transform.position + (InRangeSelectables[i].transform.position - transform.position) * 0.75f;
 				Vector3 dir = (InRangeSelectables[i].transform.position - transform.position).normalized;
 				Vector3 perpendicular = Vector3.Cross(dir, Vector3.up) * 0.3f;
 
-				Gizmos.DrawLine(half, half + perpendicular - dir);
-				Gizmos.DrawLine(half, half - perpendicular - dir);
+				Gizmos.DrawLine(arrowHead, arrowHead + perpendicular - dir);
+				Gizmos.DrawLine(arrowHead, arrowHead - perpendicular - dir);
 			}
 		}
 
@@ -315,7 +315,7 @@ public class VRSelectable : MonoBehaviour
 			Gizmos.DrawLine(transform.position + diff, Parent.transform.position);
 		}
 
-		Gizmos.color = new Color(1, 0, 0, 1);
+		Gizmos.color = Color.red;
 		if (DistanceCollider != null)
 		{
 			Gizmos.DrawLine(DistanceCollider.transform.position, DistanceCollider.transform.position + LastCursorDifference);
@@ -573,12 +573,12 @@ public class VRSelectable : MonoBehaviour
 
 	void FindChildColliders()
 	{
-		VRSelectableCollider[] foundcs = GetComponentsInChildren<VRSelectableCollider>(true);
-		for (int i = 0; i < foundcs.Length; i++)
+		VRSelectableCollider[] foundColliders = GetComponentsInChildren<VRSelectableCollider>(true);
+		for (int i = 0; i < foundColliders.Length; i++)
 		{
-			if (foundcs[i] != null)
+			if (foundColliders[i] != null)
 			{
-				foundcs[i].Target = this;
+				foundColliders[i].Target = this;
 			}
 		}
 	}

@@ -13,7 +13,7 @@ public class VRSelectableCollider : MonoBehaviour
 	public bool AutomaticSize;
 	public float DistanceToCameraMult = 0.3f;
 	public float Offset = 0;
-	private Transform camera;
+	private Transform cameraTransform;
 
 	/// <summary>
 	/// Resizing from gizmo drawing uses the scene view camera while editing.
@@ -34,13 +34,13 @@ public class VRSelectableCollider : MonoBehaviour
 			// Play mode prefers the main camera; otherwise the current rendering camera is used.
 			if (Application.isPlaying && Camera.main != null)
 			{
-				camera = Camera.main.transform;
+				cameraTransform = Camera.main.transform;
 			}
 			else if (Camera.current != null)
 			{
-				camera = Camera.current.transform;
+				cameraTransform = Camera.current.transform;
 			}
-			if (camera == null)
+			if (cameraTransform == null)
 			{
 				return;
 			}
@@ -48,7 +48,7 @@ public class VRSelectableCollider : MonoBehaviour
 			{
 				// Radius grows with camera distance: at 10 units with mult 0.3 and offset 0,
 				// radius is 3.
-				sphere.radius = (Vector3.Distance(camera.position, transform.position) * DistanceToCameraMult) + Offset;
+				sphere.radius = (Vector3.Distance(cameraTransform.position, transform.position) * DistanceToCameraMult) + Offset;
 			}
 			// Scale is forced to one so radius alone sets the size.
 			transform.localScale = Vector3.one;

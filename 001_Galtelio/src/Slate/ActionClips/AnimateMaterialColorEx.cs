@@ -75,10 +75,10 @@ namespace Slate.ActionClips {
             set { _blendOut = value; }
         }
 
-        protected override void OnUpdate(float deltaTime) {
-            base.OnUpdate(deltaTime);
+        protected override void OnUpdate(float time) {
+            base.OnUpdate(time);
             // Blends from originalColor toward color by the clip weight.
-            TargetColor = Easing.Ease(interpolation, originalColor, color, GetClipWeight(deltaTime));
+            TargetColor = Easing.Ease(interpolation, originalColor, color, GetClipWeight(time));
             // When not Temporary, each result becomes the next start. For example, with linear
             // easing and weight 0.5, black goes to 0.5 grey, then 0.75.
             if ( Temporary == false ) {

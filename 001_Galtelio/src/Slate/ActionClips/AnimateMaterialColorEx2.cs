@@ -101,11 +101,11 @@ namespace Slate.ActionClips {
             set { _blendOut = value; }
         }
 
-        protected override void OnUpdate(float deltaTime) {
-            base.OnUpdate(deltaTime);
+        protected override void OnUpdate(float time) {
+            base.OnUpdate(time);
             // originalColor is not changed here, so every frame blends from the colour captured in
             // DoSet or DoReset.
-            TargetColor = Easing.Ease(interpolation, originalColor, color, GetClipWeight(deltaTime));
+            TargetColor = Easing.Ease(interpolation, originalColor, color, GetClipWeight(time));
         }
 
         protected override void DoReset() {

@@ -83,11 +83,11 @@ namespace Slate.ActionClips {
             set { _blendOut = value; }
         }
 
-        protected override void OnUpdate(float deltaTime) {
-            base.OnUpdate(deltaTime);
+        protected override void OnUpdate(float time) {
+            base.OnUpdate(time);
             // Blends from originalValue toward value by the clip weight, which ramps over blendIn
             // and blendOut.
-            TargetFloat = Easing.Ease(interpolation, originalValue, value, GetClipWeight(deltaTime));
+            TargetFloat = Easing.Ease(interpolation, originalValue, value, GetClipWeight(time));
             // When not Temporary, each result becomes the next start. For example, with linear
             // easing and weight 0.5, 0 goes to 0.5, then 0.75.
             if ( Temporary == false ) originalValue = TargetFloat;

@@ -89,12 +89,12 @@ namespace Slate.ActionClips
             set { _blendOut = value; }
         }
 
-        protected override void OnUpdate(float deltaTime)
+        protected override void OnUpdate(float time)
         {
-            base.OnUpdate(deltaTime);
+            base.OnUpdate(time);
             // originalValue is not changed here, so every frame blends from the value captured in
             // DoSet or DoReset.
-            TargetFloat = Easing.Ease(interpolation, originalValue, value, GetClipWeight(deltaTime));
+            TargetFloat = Easing.Ease(interpolation, originalValue, value, GetClipWeight(time));
         }
 
         protected override void DoReset()
