@@ -1514,7 +1514,8 @@ public enum rowIds
   "Changelog_Button"
 };
 
-///<summary>/// Clears out the Rows data so that it can be reloaded.
+///<summary>
+/// Clears out the Rows data so that it can be reloaded.
 ///</summary>
 public override void Clear()
 {

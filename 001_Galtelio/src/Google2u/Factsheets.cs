@@ -21,7 +21,7 @@ namespace Google2u {
 			try
 			{
 				// Enum.Parse is case-sensitive and also accepts a numeric string such as "5",
-				// which maps to index 5 even though no enum member has that value; an index
+				// which maps to index 5 (ID6) whether or not a member has that value; an index
 				// outside Rows then throws ArgumentOutOfRangeException, which derives from
 				// ArgumentException and so is also caught here.
 				row = Rows [(int)System.Enum.Parse (typeof(rowIds), in_RowString)];

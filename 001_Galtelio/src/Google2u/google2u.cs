@@ -52,280 +52,280 @@ namespace Google2u
 			// bool.TryParse ignores case and surrounding whitespace, so "TRUE", " false " and
 			// "True" all parse. Anything else, including an empty or null cell, only logs an
 			// error. The field then keeps its default of false, and construction carries on.
-			bool __outbool;
-			if(bool.TryParse(__GL, out __outbool))
+			bool __GL_result;
+			if(bool.TryParse(__GL, out __GL_result))
 			{
-				_GL = __outbool;
+				_GL = __GL_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _GL string: " + __GL + "" + " to bool");
 			}
-			bool __outbool2;
-			if(bool.TryParse(__DE, out __outbool2))
+			bool __DE_result;
+			if(bool.TryParse(__DE, out __DE_result))
 			{
-				_DE = __outbool2;
+				_DE = __DE_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _DE string: " + __DE + "" + " to bool");
 			}
-			bool __outbool3;
-			if(bool.TryParse(__AT, out __outbool3))
+			bool __AT_result;
+			if(bool.TryParse(__AT, out __AT_result))
 			{
-				_AT = __outbool3;
+				_AT = __AT_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _AT string: " + __AT + "" + " to bool");
 			}
-			bool __outbool4;
-			if(bool.TryParse(__CH, out __outbool4))
+			bool __CH_result;
+			if(bool.TryParse(__CH, out __CH_result))
 			{
-				_CH = __outbool4;
+				_CH = __CH_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _CH string: " + __CH + "" + " to bool");
 			}
-			bool __outbool5;
-			if(bool.TryParse(__FR, out __outbool5))
+			bool __FR_result;
+			if(bool.TryParse(__FR, out __FR_result))
 			{
-				_FR = __outbool5;
+				_FR = __FR_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _FR string: " + __FR + "" + " to bool");
 			}
-			bool __outbool6;
-			if(bool.TryParse(__IT, out __outbool6))
+			bool __IT_result;
+			if(bool.TryParse(__IT, out __IT_result))
 			{
-				_IT = __outbool6;
+				_IT = __IT_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _IT string: " + __IT + "" + " to bool");
 			}
-			bool __outbool7;
-			if(bool.TryParse(__ES, out __outbool7))
+			bool __ES_result;
+			if(bool.TryParse(__ES, out __ES_result))
 			{
-				_ES = __outbool7;
+				_ES = __ES_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _ES string: " + __ES + "" + " to bool");
 			}
-			bool __outbool8;
-			if(bool.TryParse(__PT, out __outbool8))
+			bool __PT_result;
+			if(bool.TryParse(__PT, out __PT_result))
 			{
-				_PT = __outbool8;
+				_PT = __PT_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _PT string: " + __PT + "" + " to bool");
 			}
-			bool __outbool9;
-			if(bool.TryParse(__NL, out __outbool9))
+			bool __NL_result;
+			if(bool.TryParse(__NL, out __NL_result))
 			{
-				_NL = __outbool9;
+				_NL = __NL_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _NL string: " + __NL + "" + " to bool");
 			}
-			bool __outbool10;
-			if(bool.TryParse(__DK, out __outbool10))
+			bool __DK_result;
+			if(bool.TryParse(__DK, out __DK_result))
 			{
-				_DK = __outbool10;
+				_DK = __DK_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _DK string: " + __DK + "" + " to bool");
 			}
-			bool __outbool11;
-			if(bool.TryParse(__SE, out __outbool11))
+			bool __SE_result;
+			if(bool.TryParse(__SE, out __SE_result))
 			{
-				_SE = __outbool11;
+				_SE = __SE_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _SE string: " + __SE + "" + " to bool");
 			}
-			bool __outbool12;
-			if(bool.TryParse(__NO, out __outbool12))
+			bool __NO_result;
+			if(bool.TryParse(__NO, out __NO_result))
 			{
-				_NO = __outbool12;
+				_NO = __NO_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _NO string: " + __NO + "" + " to bool");
 			}
-			bool __outbool13;
-			if(bool.TryParse(__FI, out __outbool13))
+			bool __FI_result;
+			if(bool.TryParse(__FI, out __FI_result))
 			{
-				_FI = __outbool13;
+				_FI = __FI_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _FI string: " + __FI + "" + " to bool");
 			}
-			bool __outbool14;
-			if(bool.TryParse(__CZ, out __outbool14))
+			bool __CZ_result;
+			if(bool.TryParse(__CZ, out __CZ_result))
 			{
-				_CZ = __outbool14;
+				_CZ = __CZ_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _CZ string: " + __CZ + "" + " to bool");
 			}
-			bool __outbool15;
-			if(bool.TryParse(__SK, out __outbool15))
+			bool __SK_result;
+			if(bool.TryParse(__SK, out __SK_result))
 			{
-				_SK = __outbool15;
+				_SK = __SK_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _SK string: " + __SK + "" + " to bool");
 			}
-			bool __outbool16;
-			if(bool.TryParse(__HU, out __outbool16))
+			bool __HU_result;
+			if(bool.TryParse(__HU, out __HU_result))
 			{
-				_HU = __outbool16;
+				_HU = __HU_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _HU string: " + __HU + "" + " to bool");
 			}
-			bool __outbool17;
-			if(bool.TryParse(__RU, out __outbool17))
+			bool __RU_result;
+			if(bool.TryParse(__RU, out __RU_result))
 			{
-				_RU = __outbool17;
+				_RU = __RU_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _RU string: " + __RU + "" + " to bool");
 			}
-			bool __outbool18;
-			if(bool.TryParse(__PL, out __outbool18))
+			bool __PL_result;
+			if(bool.TryParse(__PL, out __PL_result))
 			{
-				_PL = __outbool18;
+				_PL = __PL_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _PL string: " + __PL + "" + " to bool");
 			}
-			bool __outbool19;
-			if(bool.TryParse(__SI, out __outbool19))
+			bool __SI_result;
+			if(bool.TryParse(__SI, out __SI_result))
 			{
-				_SI = __outbool19;
+				_SI = __SI_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _SI string: " + __SI + "" + " to bool");
 			}
-			bool __outbool20;
-			if(bool.TryParse(__HR, out __outbool20))
+			bool __HR_result;
+			if(bool.TryParse(__HR, out __HR_result))
 			{
-				_HR = __outbool20;
+				_HR = __HR_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _HR string: " + __HR + "" + " to bool");
 			}
-			bool __outbool21;
-			if(bool.TryParse(__CN, out __outbool21))
+			bool __CN_result;
+			if(bool.TryParse(__CN, out __CN_result))
 			{
-				_CN = __outbool21;
+				_CN = __CN_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _CN string: " + __CN + "" + " to bool");
 			}
-			bool __outbool22;
-			if(bool.TryParse(__JP, out __outbool22))
+			bool __JP_result;
+			if(bool.TryParse(__JP, out __JP_result))
 			{
-				_JP = __outbool22;
+				_JP = __JP_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _JP string: " + __JP + "" + " to bool");
 			}
-			bool __outbool23;
-			if(bool.TryParse(__GB, out __outbool23))
+			bool __GB_result;
+			if(bool.TryParse(__GB, out __GB_result))
 			{
-				_GB = __outbool23;
+				_GB = __GB_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _GB string: " + __GB + "" + " to bool");
 			}
-			bool __outbool24;
-			if(bool.TryParse(__BE, out __outbool24))
+			bool __BE_result;
+			if(bool.TryParse(__BE, out __BE_result))
 			{
-				_BE = __outbool24;
+				_BE = __BE_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _BE string: " + __BE + "" + " to bool");
 			}
-			bool __outbool25;
-			if(bool.TryParse(__US, out __outbool25))
+			bool __US_result;
+			if(bool.TryParse(__US, out __US_result))
 			{
-				_US = __outbool25;
+				_US = __US_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _US string: " + __US + "" + " to bool");
 			}
-			bool __outbool26;
-			if(bool.TryParse(__ME, out __outbool26))
+			bool __ME_result;
+			if(bool.TryParse(__ME, out __ME_result))
 			{
-				_ME = __outbool26;
+				_ME = __ME_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _ME string: " + __ME + "" + " to bool");
 			}
-			bool __outbool27;
-			if(bool.TryParse(__zg_ALL, out __outbool27))
+			bool __zg_ALL_result;
+			if(bool.TryParse(__zg_ALL, out __zg_ALL_result))
 			{
-				_zg_ALL = __outbool27;
+				_zg_ALL = __zg_ALL_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _zg_ALL string: " + __zg_ALL + "" + " to bool");
 			}
-			bool __outbool28;
-			if(bool.TryParse(__zg_1, out __outbool28))
+			bool __zg_1_result;
+			if(bool.TryParse(__zg_1, out __zg_1_result))
 			{
-				_zg_1 = __outbool28;
+				_zg_1 = __zg_1_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _zg_1 string: " + __zg_1 + "" + " to bool");
 			}
-			bool __outbool29;
-			if(bool.TryParse(__zg_2, out __outbool29))
+			bool __zg_2_result;
+			if(bool.TryParse(__zg_2, out __zg_2_result))
 			{
-				_zg_2 = __outbool29;
+				_zg_2 = __zg_2_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _zg_2 string: " + __zg_2 + "" + " to bool");
 			}
-			bool __outbool30;
-			if(bool.TryParse(__zg_3, out __outbool30))
+			bool __zg_3_result;
+			if(bool.TryParse(__zg_3, out __zg_3_result))
 			{
-				_zg_3 = __outbool30;
+				_zg_3 = __zg_3_result;
 			}
 			else
 			{
 				Debug.LogError("Failed To Convert _zg_3 string: " + __zg_3 + "" + " to bool");
 			}
-			bool __outbool31;
-			if(bool.TryParse(__zg_4, out __outbool31))
+			bool __zg_4_result;
+			if(bool.TryParse(__zg_4, out __zg_4_result))
 			{
-				_zg_4 = __outbool31;
+				_zg_4 = __zg_4_result;
 			}
 			else
 			{
