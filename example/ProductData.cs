@@ -69,17 +69,23 @@ class ProductData : ScenePart
         filter = new GameObject("ProductFilter").AddComponent<FilterProducts>();
         filter.ProductsDbGo = tables["Products"];
         foreach (var (product, segment) in new[] { ("Produkt_01_Kaffee", "Segment_1"), ("Produkt_02_Kocher", "Segment_1"), ("Produkt_03_Mixer", "Segment_2") })
-        {
-            var objects = new[] { product + "_Hotspot", product, product + "_PB", product + "_PBHotspot" }.Select(n => new GameObject(n)).ToArray();
-            var demo = new GameObject(product + "_Demo") { tag = "Demo" }.AddComponent<PlayMakerFSM>();
-            demo.FsmVariables.Add(new FsmString("SegmentNameString") { Value = segment });
-            demo.FsmVariables.Add(new FsmGameObject("HotspotGO") { Value = objects[0] });
-            demo.FsmVariables.Add(new FsmGameObject("ProduktGO") { Value = objects[1] });
-            demo.FsmVariables.Add(new FsmGameObject("ProduktePBGO") { Value = objects[2] });
-            objects[2].AddComponent<PlayMakerFSM>().FsmVariables.Add(new FsmGameObject("HotspotGO") { Value = objects[3] });
-            demos.Add(objects);
-        }
+            demos.Add(Demo(product, segment));
         foreach (var name in new[] { "SegmentName", "Land", "Zielgruppe" }) FsmVariables.GlobalVariables.Add(new FsmString(name));
+    }
+
+    /// <summary>A demo tagged "Demo" as FilterProducts finds it: its FSM names the segment and its hotspot,
+    /// product and PB product, and the PB product's FSM names the PB hotspot. The objects come back in that
+    /// order.</summary>
+    internal static GameObject[] Demo(string product, string segment)
+    {
+        var objects = new[] { product + "_Hotspot", product, product + "_PB", product + "_PBHotspot" }.Select(n => new GameObject(n)).ToArray();
+        var demo = new GameObject(product + "_Demo") { tag = "Demo" }.AddComponent<PlayMakerFSM>();
+        demo.FsmVariables.Add(new FsmString("SegmentNameString") { Value = segment });
+        demo.FsmVariables.Add(new FsmGameObject("HotspotGO") { Value = objects[0] });
+        demo.FsmVariables.Add(new FsmGameObject("ProduktGO") { Value = objects[1] });
+        demo.FsmVariables.Add(new FsmGameObject("ProduktePBGO") { Value = objects[2] });
+        objects[2].AddComponent<PlayMakerFSM>().FsmVariables.Add(new FsmGameObject("HotspotGO") { Value = objects[3] });
+        return objects;
     }
 
     static T Inactive<T>(string name) where T : Component

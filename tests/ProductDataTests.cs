@@ -172,15 +172,8 @@ public class ProductDataTests : SceneTest
         var shown = new List<GameObject[]>();
         foreach (var (id, segment) in new[] { ("Produkt_01", "Seg1"), ("Produkt_02", "Seg2"), ("Produkt_03", "Seg1") })
         {
-            var objects = new[] { "Hotspot", id + "_Demo", "PB", "PBHotspot" }.Select(n => new GameObject(n)).ToArray();
-            var demo = new GameObject("Demo") { tag = "Demo" }.AddComponent<PlayMakerFSM>();
-            demo.FsmVariables.Add(new FsmString("SegmentNameString") { Value = segment });
-            demo.FsmVariables.Add(new FsmGameObject("HotspotGO") { Value = objects[0] });
-            demo.FsmVariables.Add(new FsmGameObject("ProduktGO") { Value = objects[1] });
-            demo.FsmVariables.Add(new FsmGameObject("ProduktePBGO") { Value = objects[2] });
-            var pb = objects[2].AddComponent<PlayMakerFSM>();
-            pb.FsmVariables.Add(new FsmGameObject("HotspotGO") { Value = objects[3] });
-            pb.FsmVariables.Add(new FsmBool("Show"));
+            var objects = ProductData.Demo(id, segment);
+            objects[2].GetComponent<PlayMakerFSM>().FsmVariables.Add(new FsmBool("Show"));
             shown.Add(objects);
         }
         var globals = FsmVariables.GlobalVariables;
